@@ -878,5 +878,120 @@ namespace ILRuntime.Runtime.Generated
             return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
 
+
+        /// <summary>
+        /// The delay t is a float held inline at esp-1, so only the object slot at esp-2 is freed.
+        /// </summary>
+        static unsafe ILRuntime.Runtime.Stack.StackObject* Destroy_5(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, System.Collections.Generic.IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            System.Single t = *(float*)&ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+            UnityEngine.Object obj = (UnityEngine.Object)typeof(UnityEngine.Object).CheckCLRTypes(ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+
+            UnityEngine.Object.Destroy(obj, t);
+
+
+            return __ret;
+        }
+
+        static unsafe ILRuntime.Runtime.Stack.StackObject* DestroyObject_16(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, System.Collections.Generic.IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            System.Single t = *(float*)&ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+            UnityEngine.Object obj = (UnityEngine.Object)typeof(UnityEngine.Object).CheckCLRTypes(ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+
+            UnityEngine.Object.DestroyObject(obj, t);
+
+
+            return __ret;
+        }
+    }
+
+    unsafe class EventDelegate_Binding
+    {
+        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        {
+            app.RegisterCLRCreateArrayInstance(typeof(EventDelegate), s => new EventDelegate[s]);
+        }
+    }
+
+    unsafe class TweenAlpha_Binding
+    {
+        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        {
+            app.RegisterCLRCreateArrayInstance(typeof(TweenAlpha), s => new TweenAlpha[s]);
+        }
+    }
+
+    unsafe class UIEventListener_Binding
+    {
+        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        {
+            app.RegisterCLRCreateArrayInstance(typeof(UIEventListener), s => new UIEventListener[s]);
+        }
+    }
+
+    unsafe class UIFont_Binding
+    {
+        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        {
+            app.RegisterCLRCreateArrayInstance(typeof(UIFont), s => new UIFont[s]);
+        }
+    }
+
+    unsafe class UIGrid_Binding
+    {
+        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        {
+            app.RegisterCLRCreateArrayInstance(typeof(UIGrid), s => new UIGrid[s]);
+        }
+    }
+
+    unsafe class UILabel_Binding
+    {
+        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        {
+            app.RegisterCLRCreateArrayInstance(typeof(UILabel), s => new UILabel[s]);
+        }
+    }
+
+    unsafe class UISprite_Binding
+    {
+        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        {
+            app.RegisterCLRCreateArrayInstance(typeof(UISprite), s => new UISprite[s]);
+        }
+    }
+
+    unsafe class UITexture_Binding
+    {
+        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        {
+            app.RegisterCLRCreateArrayInstance(typeof(UITexture), s => new UITexture[s]);
+        }
+    }
+
+    unsafe class UIWidget_Binding
+    {
+        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        {
+            app.RegisterCLRCreateArrayInstance(typeof(UIWidget), s => new UIWidget[s]);
+        }
     }
 }

@@ -105,22 +105,22 @@ namespace ILRuntime.Runtime.Generated
             args = new Type[]{typeof(System.String)};
             method = type.GetMethod("op_Implicit", flag, null, args, null);
             app.RegisterCLRMethodRedirection(method, op_Implicit_25);
-            // The op_Explicit overloads all take JsonData and differ only in their return type.
-            // These lookups pass the same args array each time.
+            // The op_Explicit overloads all take JsonData and differ only in their return type, so
+            // each is picked by its return type; a lookup by the argument list alone is ambiguous.
             args = new Type[]{typeof(LitJson.JsonData)};
-            method = type.GetMethod("op_Explicit", flag, null, args, null);
+            method = Array.Find(type.GetMethods(flag), m => m.Name == "op_Explicit" && m.ReturnType == typeof(System.Boolean));
             app.RegisterCLRMethodRedirection(method, op_Explicit_26);
             args = new Type[]{typeof(LitJson.JsonData)};
-            method = type.GetMethod("op_Explicit", flag, null, args, null);
+            method = Array.Find(type.GetMethods(flag), m => m.Name == "op_Explicit" && m.ReturnType == typeof(System.Double));
             app.RegisterCLRMethodRedirection(method, op_Explicit_27);
             args = new Type[]{typeof(LitJson.JsonData)};
-            method = type.GetMethod("op_Explicit", flag, null, args, null);
+            method = Array.Find(type.GetMethods(flag), m => m.Name == "op_Explicit" && m.ReturnType == typeof(System.Int32));
             app.RegisterCLRMethodRedirection(method, op_Explicit_28);
             args = new Type[]{typeof(LitJson.JsonData)};
-            method = type.GetMethod("op_Explicit", flag, null, args, null);
+            method = Array.Find(type.GetMethods(flag), m => m.Name == "op_Explicit" && m.ReturnType == typeof(System.Int64));
             app.RegisterCLRMethodRedirection(method, op_Explicit_29);
             args = new Type[]{typeof(LitJson.JsonData)};
-            method = type.GetMethod("op_Explicit", flag, null, args, null);
+            method = Array.Find(type.GetMethods(flag), m => m.Name == "op_Explicit" && m.ReturnType == typeof(System.String));
             app.RegisterCLRMethodRedirection(method, op_Explicit_30);
 
 
@@ -795,6 +795,116 @@ namespace ILRuntime.Runtime.Generated
             // A string operand is freed after extraction, as every managed-list operand is.
             System.String data = (System.String)typeof(System.String).CheckCLRTypes(ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
             __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = new LitJson.JsonData(data);
+
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
+        /// <summary>
+        /// A double fills the eight bytes from Value through ValueLow of its slot, and is read
+        /// inline with no Free.
+        /// </summary>
+        static ILRuntime.Runtime.Stack.StackObject* op_Implicit_22(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            System.Double data = *(double*)&ptr_of_this_method->Value;
+
+            var result_of_this_method = (LitJson.JsonData)data;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)    
+            {
+                return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
+        /// <summary>
+        /// A long sits in the same eight bytes as a double.
+        /// </summary>
+        static ILRuntime.Runtime.Stack.StackObject* op_Implicit_24(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            System.Int64 data = *(long*)&ptr_of_this_method->Value;
+
+            var result_of_this_method = (LitJson.JsonData)data;
+
+            object obj_result_of_this_method = result_of_this_method;
+            if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)    
+            {
+                return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+            }
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
+        /// <summary>
+        /// The double result is written inline into the eight bytes from Value through ValueLow.
+        /// </summary>
+        static ILRuntime.Runtime.Stack.StackObject* op_Explicit_27(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            LitJson.JsonData data = (LitJson.JsonData)typeof(LitJson.JsonData).CheckCLRTypes(ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = (System.Double)data;
+
+            __ret->ObjectType = ILRuntime.Runtime.Stack.ObjectTypes.Double;
+            *(double*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
+        static ILRuntime.Runtime.Stack.StackObject* op_Explicit_29(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            LitJson.JsonData data = (LitJson.JsonData)typeof(LitJson.JsonData).CheckCLRTypes(ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = (System.Int64)data;
+
+            __ret->ObjectType = ILRuntime.Runtime.Stack.ObjectTypes.Long;
+            *(long*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
+        static ILRuntime.Runtime.Stack.StackObject* Ctor_2(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            System.Double data = *(double*)&ptr_of_this_method->Value;
+
+            var result_of_this_method = new LitJson.JsonData(data);
+
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
+        static ILRuntime.Runtime.Stack.StackObject* Ctor_4(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            System.Int64 data = *(long*)&ptr_of_this_method->Value;
 
             var result_of_this_method = new LitJson.JsonData(data);
 

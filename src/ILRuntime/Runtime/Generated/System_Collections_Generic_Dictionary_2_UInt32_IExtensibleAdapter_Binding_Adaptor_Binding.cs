@@ -58,8 +58,7 @@ namespace ILRuntime.Runtime.Generated
             // The value of TryGetValue is an out parameter, so the lookup needs its by-reference
             // type; a plain Adaptor type would not match the overload.
             argsType = new System.Type[] { typeof(uint), typeof(IExtensibleAdapter.Adaptor).MakeByRefType() };
-            // The TryGetValue_11 handler is registered here but is not defined in this class, so
-            // it has to exist in another part of the partial class.
+            // The TryGetValue_11 handler writes the value found back through the out argument.
             method = type.GetMethod("TryGetValue", flag, null, argsType, null);
             app.RegisterCLRMethodRedirection(method, TryGetValue_11);
             argsType = new System.Type[0];
@@ -564,6 +563,77 @@ namespace ILRuntime.Runtime.Generated
             var result_of_this_method = new System.Collections.Generic.Dictionary<uint, IExtensibleAdapter.Adaptor>(@capacity, @comparer);
 
             return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
+        /// <summary>
+        /// Handles TryGetValue. The key sits at __esp - 2 and the dictionary at __esp - 3; the out
+        /// value at __esp - 1 is a reference to where the script keeps it: a stack slot, a field, a
+        /// static field or an array element. A value found in a stack slot goes back as its script
+        /// instance, as the indexer's result does.
+        /// </summary>
+        static unsafe ILRuntime.Runtime.Stack.StackObject* TryGetValue_11(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, System.Collections.Generic.IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 3);
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+            uint @key = (uint)ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 3);
+            System.Collections.Generic.Dictionary<uint, IExtensibleAdapter.Adaptor> instance_of_this_method = (System.Collections.Generic.Dictionary<uint, IExtensibleAdapter.Adaptor>)typeof(System.Collections.Generic.Dictionary<uint, IExtensibleAdapter.Adaptor>).CheckCLRTypes(ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            IExtensibleAdapter.Adaptor @value;
+            var result_of_this_method = instance_of_this_method.TryGetValue(@key, out @value);
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            switch(ptr_of_this_method->ObjectType)
+            {
+                case ILRuntime.Runtime.Stack.ObjectTypes.StackObjectReference:
+                    {
+                        var ___dst = ILRuntime.Runtime.Intepreter.ILIntepreter.GetObjectAndResolveReference(ptr_of_this_method);
+                        ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(___dst, __mStack, @value == null ? null : @value.ILInstance);
+                    }
+                    break;
+                case ILRuntime.Runtime.Stack.ObjectTypes.FieldReference:
+                    {
+                        var ___obj = __mStack[ptr_of_this_method->Value];
+                        if(___obj is ILRuntime.Runtime.Intepreter.ILTypeInstance)
+                        {
+                            ((ILRuntime.Runtime.Intepreter.ILTypeInstance)___obj)[ptr_of_this_method->ValueLow] = @value;
+                        }
+                        else
+                        {
+                            var ___type = __domain.GetType(___obj.GetType()) as ILRuntime.CLR.TypeSystem.CLRType;
+                            ___type.SetFieldValue(ptr_of_this_method->ValueLow, ref ___obj, @value);
+                        }
+                    }
+                    break;
+                case ILRuntime.Runtime.Stack.ObjectTypes.StaticFieldReference:
+                    {
+                        var ___type = __domain.GetType(ptr_of_this_method->Value);
+                        if(___type is ILRuntime.CLR.TypeSystem.ILType)
+                        {
+                            ((ILRuntime.CLR.TypeSystem.ILType)___type).StaticInstance[ptr_of_this_method->ValueLow] = @value;
+                        }
+                        else
+                        {
+                            ((ILRuntime.CLR.TypeSystem.CLRType)___type).SetStaticFieldValue(ptr_of_this_method->ValueLow, @value);
+                        }
+                    }
+                    break;
+                case ILRuntime.Runtime.Stack.ObjectTypes.ArrayReference:
+                    {
+                        var instance_of_arrayReference = __mStack[ptr_of_this_method->Value] as IExtensibleAdapter.Adaptor[];
+                        instance_of_arrayReference[ptr_of_this_method->ValueLow] = @value;
+                    }
+                    break;
+            }
+
+            __ret->ObjectType = ILRuntime.Runtime.Stack.ObjectTypes.Integer;
+            __ret->Value = result_of_this_method ? 1 : 0;
+            return __ret + 1;
         }
     }
 }

@@ -340,5 +340,140 @@ namespace ILRuntime.Runtime.Generated
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> obj2 = new Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>(count, comparer);
             return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ptr4, __mStack, obj2, false);
         }
+
+        private static StackObject* get_Item_1(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* ptr4 = __esp - 2;
+            StackObject* ptr = __esp - 1;
+            // A ulong key fills the eight bytes from Value through ValueLow, and holds nothing to free.
+            ulong key = *(ulong*)&ptr->Value;
+            ptr = __esp - 2;
+            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            // A missing key throws KeyNotFoundException from the dictionary itself.
+            Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance> obj2 = instance[key];
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ptr4, __mStack, obj2, false);
+        }
+
+        private static StackObject* set_Item_2(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* ptr4 = __esp - 3;
+            StackObject* ptr = __esp - 1;
+            Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance> obj2 = (Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>) typeof(Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            ptr = __esp - 2;
+            ulong key = *(ulong*)&ptr->Value;
+            ptr = __esp - 3;
+            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            instance[key] = obj2;
+            return ptr4;
+        }
+
+        private static StackObject* Add_3(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* ptr4 = __esp - 3;
+            StackObject* ptr = __esp - 1;
+            Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance> obj2 = (Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>) typeof(Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            ptr = __esp - 2;
+            ulong key = *(ulong*)&ptr->Value;
+            ptr = __esp - 3;
+            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            // A duplicate key throws ArgumentException.
+            instance.Add(key, obj2);
+            return ptr4;
+        }
+
+        private static StackObject* ContainsKey_6(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* ptr4 = __esp - 2;
+            StackObject* ptr = __esp - 1;
+            ulong key = *(ulong*)&ptr->Value;
+            ptr = __esp - 2;
+            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            bool flag = instance.ContainsKey(key);
+            ptr4->ObjectType = ObjectTypes.Integer;
+            ptr4->Value = !flag ? 0 : 1;
+            return (ptr4 + 1);
+        }
+
+        private static StackObject* Remove_10(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* ptr4 = __esp - 2;
+            StackObject* ptr = __esp - 1;
+            ulong key = *(ulong*)&ptr->Value;
+            ptr = __esp - 2;
+            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            bool flag = instance.Remove(key);
+            ptr4->ObjectType = ObjectTypes.Integer;
+            ptr4->Value = !flag ? 0 : 1;
+            return (ptr4 + 1);
+        }
+
+        /// <summary>
+        /// The out value at __esp - 1 is a reference to where the script keeps it: a stack slot,
+        /// a field, a static field or an array element. The inner table found, or null, is written
+        /// there, and the bool result replaces the instance slot.
+        /// </summary>
+        private static StackObject* TryGetValue_11(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* ptr4 = __esp - 3;
+            StackObject* ptr = __esp - 2;
+            ulong key = *(ulong*)&ptr->Value;
+            ptr = __esp - 3;
+            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance> obj2;
+            bool flag = instance.TryGetValue(key, out obj2);
+            ptr = __esp - 1;
+            switch (ptr->ObjectType)
+            {
+                case ObjectTypes.StackObjectReference:
+                    ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ILRuntime.Runtime.Intepreter.ILIntepreter.GetObjectAndResolveReference(ptr), __mStack, obj2);
+                    break;
+                case ObjectTypes.FieldReference:
+                    {
+                        object owner = __mStack[ptr->Value];
+                        if (owner is ILRuntime.Runtime.Intepreter.ILTypeInstance)
+                        {
+                            ((ILRuntime.Runtime.Intepreter.ILTypeInstance)owner)[ptr->ValueLow] = obj2;
+                        }
+                        else
+                        {
+                            ((ILRuntime.CLR.TypeSystem.CLRType)domain.GetType(owner.GetType())).SetFieldValue(ptr->ValueLow, ref owner, obj2);
+                        }
+                        break;
+                    }
+                case ObjectTypes.StaticFieldReference:
+                    {
+                        ILRuntime.CLR.TypeSystem.IType ownerType = domain.GetType(ptr->Value);
+                        if (ownerType is ILRuntime.CLR.TypeSystem.ILType)
+                        {
+                            ((ILRuntime.CLR.TypeSystem.ILType)ownerType).StaticInstance[ptr->ValueLow] = obj2;
+                        }
+                        else
+                        {
+                            ((ILRuntime.CLR.TypeSystem.CLRType)ownerType).SetStaticFieldValue(ptr->ValueLow, obj2);
+                        }
+                        break;
+                    }
+                case ObjectTypes.ArrayReference:
+                    ((Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>[])__mStack[ptr->Value])[ptr->ValueLow] = obj2;
+                    break;
+            }
+            ptr4->ObjectType = ObjectTypes.Integer;
+            ptr4->Value = !flag ? 0 : 1;
+            return (ptr4 + 1);
+        }
     }
 }

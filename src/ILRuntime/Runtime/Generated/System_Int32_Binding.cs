@@ -496,5 +496,113 @@ namespace ILRuntime.Runtime.Generated
         {
             return int.MinValue;
         }
+
+        /// <summary>
+        /// Writes an out int back to where the argument's slot refers: a stack slot, a field, a
+        /// static field or an array element. It mirrors GetInstance, which reads through the same
+        /// kinds of reference.
+        /// </summary>
+        private static void SetOutValue(ILRuntime.Runtime.Enviorment.AppDomain __domain, StackObject* ptr_of_this_method, IList<object> __mStack, int value)
+        {
+            switch (ptr_of_this_method->ObjectType)
+            {
+                case ObjectTypes.StackObjectReference:
+                    {
+                        StackObject* dst = ILIntepreter.GetObjectAndResolveReference(ptr_of_this_method);
+                        dst->ObjectType = ObjectTypes.Integer;
+                        dst->Value = value;
+                        break;
+                    }
+                case ObjectTypes.FieldReference:
+                    {
+                        object owner = __mStack[ptr_of_this_method->Value];
+                        if (owner is ILTypeInstance)
+                        {
+                            ((ILTypeInstance)owner)[ptr_of_this_method->ValueLow] = value;
+                        }
+                        else
+                        {
+                            CLRType ownerType = __domain.GetType(owner.GetType()) as CLRType;
+                            ownerType.SetFieldValue(ptr_of_this_method->ValueLow, ref owner, value);
+                        }
+                        break;
+                    }
+                case ObjectTypes.StaticFieldReference:
+                    {
+                        IType ownerType = __domain.GetType(ptr_of_this_method->Value);
+                        if (ownerType is ILType)
+                        {
+                            ((ILType)ownerType).StaticInstance[ptr_of_this_method->ValueLow] = value;
+                        }
+                        else
+                        {
+                            ((CLRType)ownerType).SetStaticFieldValue(ptr_of_this_method->ValueLow, value);
+                        }
+                        break;
+                    }
+                case ObjectTypes.ArrayReference:
+                    {
+                        int[] array = __mStack[ptr_of_this_method->Value] as int[];
+                        array[ptr_of_this_method->ValueLow] = value;
+                        break;
+                    }
+            }
+        }
+
+        /// <summary>
+        /// Static call: s is at esp-2 and the out argument at esp-1, a reference through which the
+        /// parsed value (0 on failure) is written back. Bad text gives 0 rather than throwing.
+        /// </summary>
+        private static StackObject* TryParse_9(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* ptr;
+            StackObject* ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr = ILIntepreter.Minus(__esp, 2);
+            string s = (string)Extensions.CheckCLRTypes(typeof(string), StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+
+            int value;
+            bool result = int.TryParse(s, out value);
+
+            SetOutValue(domain, ILIntepreter.Minus(__esp, 1), __mStack, value);
+
+            ret->ObjectType = ObjectTypes.Integer;
+            ret->Value = result ? 1 : 0;
+            return ret + 1;
+        }
+
+        /// <summary>
+        /// Four slots: s at esp-4, style at esp-3, provider at esp-2 and the out argument at esp-1.
+        /// </summary>
+        private static StackObject* TryParse_10(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* ptr;
+            StackObject* ret = ILIntepreter.Minus(__esp, 4);
+
+            ptr = ILIntepreter.Minus(__esp, 2);
+            IFormatProvider provider = (IFormatProvider)Extensions.CheckCLRTypes(typeof(IFormatProvider), StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+
+            ptr = ILIntepreter.Minus(__esp, 3);
+            NumberStyles style = (NumberStyles)Extensions.CheckCLRTypes(typeof(NumberStyles), StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+
+            ptr = ILIntepreter.Minus(__esp, 4);
+            string s = (string)Extensions.CheckCLRTypes(typeof(string), StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+
+            // An undefined style throws ArgumentException; bad text only gives false.
+            int value;
+            bool result = int.TryParse(s, style, provider, out value);
+
+            SetOutValue(domain, ILIntepreter.Minus(__esp, 1), __mStack, value);
+
+            ret->ObjectType = ObjectTypes.Integer;
+            ret->Value = result ? 1 : 0;
+            return ret + 1;
+        }
     }
 }

@@ -188,5 +188,22 @@ namespace ILRuntime.Runtime.Generated
         }
 
 
+
+        static unsafe ILRuntime.Runtime.Stack.StackObject* NextDouble_4(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            System.Random instance_of_this_method = (System.Random)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(System.Random), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            // The result is in [0, 1). A double fills the eight bytes from Value through ValueLow.
+            var result_of_this_method = instance_of_this_method.NextDouble();
+            __ret->ObjectType = ILRuntime.Runtime.Stack.ObjectTypes.Double;
+            *(double*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
     }
 }

@@ -1648,5 +1648,187 @@ namespace ILRuntime.Runtime.Generated
             var result_of_this_method = new UIPanel();
             return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
+
+        /// <summary>
+        /// A float result goes inline: the slot is tagged Float and Value holds its bits.
+        /// </summary>
+        static private unsafe ILRuntime.Runtime.Stack.StackObject* get_alpha_4(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+
+            UIPanel instance_of_this_method = (UIPanel)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIPanel), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.alpha;
+            __ret->ObjectType = ILRuntime.Runtime.Stack.ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
+        static private unsafe ILRuntime.Runtime.Stack.StackObject* set_alpha_5(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            System.Single @value = *(float*)&ptr_of_this_method->Value;
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+            UIPanel instance_of_this_method = (UIPanel)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIPanel), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.alpha = value;
+            return __ret;
+        }
+
+        static private unsafe ILRuntime.Runtime.Stack.StackObject* get_width_11(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+
+            UIPanel instance_of_this_method = (UIPanel)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIPanel), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.width;
+            __ret->ObjectType = ILRuntime.Runtime.Stack.ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
+        static private unsafe ILRuntime.Runtime.Stack.StackObject* get_height_12(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+
+            UIPanel instance_of_this_method = (UIPanel)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIPanel), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.height;
+            __ret->ObjectType = ILRuntime.Runtime.Stack.ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
+        static private unsafe ILRuntime.Runtime.Stack.StackObject* CalculateFinalAlpha_35(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            System.Int32 @frameID = ptr_of_this_method->Value;
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+            UIPanel instance_of_this_method = (UIPanel)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIPanel), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.CalculateFinalAlpha(@frameID);
+            __ret->ObjectType = ILRuntime.Runtime.Stack.ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
+        /// <summary>
+        /// Five slots: the instance at __esp - 5, then x, y, width and height, each a float held
+        /// inline.
+        /// </summary>
+        static private unsafe ILRuntime.Runtime.Stack.StackObject* SetRect_36(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 5);
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            System.Single @height = *(float*)&ptr_of_this_method->Value;
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+            System.Single @width = *(float*)&ptr_of_this_method->Value;
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 3);
+            System.Single @y = *(float*)&ptr_of_this_method->Value;
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 4);
+            System.Single @x = *(float*)&ptr_of_this_method->Value;
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 5);
+            UIPanel instance_of_this_method = (UIPanel)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIPanel), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.SetRect(@x, @y, @width, @height);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Four slots, from bottom to top: instance, target, targetBounds and immediate.
+        /// targetBounds is passed by reference: its slot refers to where the script keeps the
+        /// Bounds (a stack slot, a field, a static field or an array element), which is read
+        /// through it and written back after the call.
+        /// </summary>
+        static private unsafe ILRuntime.Runtime.Stack.StackObject* ConstrainTargetToBounds_51(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 4);
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            System.Boolean immediate = ptr_of_this_method->Value == 1;
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+            UnityEngine.Bounds targetBounds = (UnityEngine.Bounds)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UnityEngine.Bounds), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 3);
+            UnityEngine.Transform target = (UnityEngine.Transform)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UnityEngine.Transform), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 4);
+            UIPanel instance_of_this_method = (UIPanel)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIPanel), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.ConstrainTargetToBounds(target, ref targetBounds, immediate);
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+            switch(ptr_of_this_method->ObjectType)
+            {
+                case ILRuntime.Runtime.Stack.ObjectTypes.StackObjectReference:
+                    {
+                        var ___dst = ILRuntime.Runtime.Intepreter.ILIntepreter.GetObjectAndResolveReference(ptr_of_this_method);
+                        ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(___dst, __mStack, targetBounds, true);
+                    }
+                    break;
+                case ILRuntime.Runtime.Stack.ObjectTypes.FieldReference:
+                    {
+                        var ___obj = __mStack[ptr_of_this_method->Value];
+                        if(___obj is ILRuntime.Runtime.Intepreter.ILTypeInstance)
+                        {
+                            ((ILRuntime.Runtime.Intepreter.ILTypeInstance)___obj)[ptr_of_this_method->ValueLow] = targetBounds;
+                        }
+                        else
+                        {
+                            var ___type = __domain.GetType(___obj.GetType()) as ILRuntime.CLR.TypeSystem.CLRType;
+                            ___type.SetFieldValue(ptr_of_this_method->ValueLow, ref ___obj, targetBounds);
+                        }
+                    }
+                    break;
+                case ILRuntime.Runtime.Stack.ObjectTypes.StaticFieldReference:
+                    {
+                        var ___type = __domain.GetType(ptr_of_this_method->Value);
+                        if(___type is ILRuntime.CLR.TypeSystem.ILType)
+                        {
+                            ((ILRuntime.CLR.TypeSystem.ILType)___type).StaticInstance[ptr_of_this_method->ValueLow] = targetBounds;
+                        }
+                        else
+                        {
+                            ((ILRuntime.CLR.TypeSystem.CLRType)___type).SetStaticFieldValue(ptr_of_this_method->ValueLow, targetBounds);
+                        }
+                    }
+                    break;
+                case ILRuntime.Runtime.Stack.ObjectTypes.ArrayReference:
+                    {
+                        var instance_of_arrayReference = __mStack[ptr_of_this_method->Value] as UnityEngine.Bounds[];
+                        instance_of_arrayReference[ptr_of_this_method->ValueLow] = targetBounds;
+                    }
+                    break;
+            }
+
+            __ret->ObjectType = ILRuntime.Runtime.Stack.ObjectTypes.Integer;
+            __ret->Value = result_of_this_method ? 1 : 0;
+            return __ret + 1;
+        }
     }
 }

@@ -1132,5 +1132,96 @@ namespace ILRuntime.Runtime.Generated
             Material result = new Material(source);
             return ILIntepreter.PushObject(ret, __mStack, result, false);
         }
+        /// <summary>
+        /// A float argument is inline, in the four bytes of Value, and is not freed.
+        /// </summary>
+        private static unsafe StackObject* SetFloat_30(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            AppDomain domain = __intp.AppDomain;
+            StackObject* ptr;
+            StackObject* ret = ILIntepreter.Minus(__esp, 3);
+            ptr = ILIntepreter.Minus(__esp, 1);
+            float value = *(float*)&ptr->Value;
+            ptr = ILIntepreter.Minus(__esp, 2);
+            string propertyName = (string)typeof(string).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            ptr = ILIntepreter.Minus(__esp, 3);
+            Material instance = (Material)typeof(Material).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            instance.SetFloat(propertyName, value);
+            return ret;
+        }
+        private static unsafe StackObject* SetFloat_31(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            AppDomain domain = __intp.AppDomain;
+            StackObject* ptr;
+            StackObject* ret = ILIntepreter.Minus(__esp, 3);
+            ptr = ILIntepreter.Minus(__esp, 1);
+            float value = *(float*)&ptr->Value;
+            ptr = ILIntepreter.Minus(__esp, 2);
+            int nameID = ptr->Value;
+            ptr = ILIntepreter.Minus(__esp, 3);
+            Material instance = (Material)typeof(Material).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            instance.SetFloat(nameID, value);
+            return ret;
+        }
+        /// <summary>
+        /// A float result is written inline: the slot is tagged Float and its Value holds the
+        /// float's bits.
+        /// </summary>
+        private static unsafe StackObject* GetFloat_32(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            AppDomain domain = __intp.AppDomain;
+            StackObject* ptr;
+            StackObject* ret = ILIntepreter.Minus(__esp, 2);
+            ptr = ILIntepreter.Minus(__esp, 1);
+            string propertyName = (string)typeof(string).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            ptr = ILIntepreter.Minus(__esp, 2);
+            Material instance = (Material)typeof(Material).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            float result = instance.GetFloat(propertyName);
+            ret->ObjectType = ObjectTypes.Float;
+            *(float*)&ret->Value = result;
+            return ret + 1;
+        }
+        private static unsafe StackObject* GetFloat_33(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            AppDomain domain = __intp.AppDomain;
+            StackObject* ptr;
+            StackObject* ret = ILIntepreter.Minus(__esp, 2);
+            ptr = ILIntepreter.Minus(__esp, 1);
+            int nameID = ptr->Value;
+            ptr = ILIntepreter.Minus(__esp, 2);
+            Material instance = (Material)typeof(Material).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            float result = instance.GetFloat(nameID);
+            ret->ObjectType = ObjectTypes.Float;
+            *(float*)&ret->Value = result;
+            return ret + 1;
+        }
+        /// <summary>
+        /// Four slots: the instance at esp-4, start at esp-3, end at esp-2 and t on top.
+        /// </summary>
+        private static unsafe StackObject* Lerp_43(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            AppDomain domain = __intp.AppDomain;
+            StackObject* ptr;
+            StackObject* ret = ILIntepreter.Minus(__esp, 4);
+            ptr = ILIntepreter.Minus(__esp, 1);
+            float t = *(float*)&ptr->Value;
+            ptr = ILIntepreter.Minus(__esp, 2);
+            Material end = (Material)typeof(Material).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            ptr = ILIntepreter.Minus(__esp, 3);
+            Material start = (Material)typeof(Material).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            ptr = ILIntepreter.Minus(__esp, 4);
+            Material instance = (Material)typeof(Material).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            instance.Lerp(start, end, t);
+            return ret;
+        }
     }
 }
