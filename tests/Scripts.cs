@@ -32,6 +32,14 @@ static class Scripts
         return app.Invoke(app.Bridged(type, name, parameters), instance, args);
     }
 
+    /// <summary>An op_Explicit, whose overloads differ only in their return type.</summary>
+    public static object Explicit(this AppDomain app, Type type, Type returnType, object value)
+    {
+        CLRMethod method = new CLRMethod(Array.Find(type.GetMethods(), m => m.Name == "op_Explicit" && m.ReturnType == returnType));
+        Assert.True(app.RedirectMap.ContainsKey(method.Method), "no bridge for op_Explicit to " + returnType.Name);
+        return app.Invoke(method, null, value);
+    }
+
     public static object New(this AppDomain app, Type type, Type[] parameters, params object[] args)
     {
         return app.Invoke(app.Bridged(type, ".ctor", parameters), null, args);

@@ -22,7 +22,7 @@ namespace ILRuntime.CLR.Method
     /// <summary>A method of a host type.</summary>
     public class CLRMethod : IMethod
     {
-        internal CLRMethod(MethodBase method)
+        public CLRMethod(MethodBase method)
         {
             Method = method;
         }
@@ -89,13 +89,13 @@ namespace ILRuntime.CLR.TypeSystem
         /// <summary>The overload with exactly these parameter types, or null.</summary>
         public IMethod GetMethod(string name, params Type[] parameterTypes)
         {
-            MethodInfo m = TypeForCLR.GetMethod(name, AllMembers, null, parameterTypes, null);
+            MethodInfo m = TypeForCLR.GetMethod(name, 0, AllMembers, null, parameterTypes, null);
             return m == null ? null : new CLRMethod(m);
         }
 
         public IMethod GetConstructor(params Type[] parameterTypes)
         {
-            ConstructorInfo c = TypeForCLR.GetConstructor(AllMembers, null, parameterTypes, null);
+            ConstructorInfo c = TypeForCLR.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, parameterTypes, null);
             return c == null ? null : new CLRMethod(c);
         }
 
