@@ -95,11 +95,11 @@ public class EngineBridgeTests
 
         MonoBehaviourAdapter.Adaptor shown = AddScript(app, new GameObject("shown"), finder);
         Assert.Same(shown.ILInstance, app.Call(O, "FindObjectOfType", byType, null, finder.ReflectionType));
-        Camera camera = new GameObject("camera").AddComponent<Camera>();
-        Assert.Same(camera, app.Call(O, "FindObjectOfType", byType, null, typeof(Camera)));
-        Assert.Contains(camera, (Object[])app.Call(O, "FindObjectsOfType", byType, null, typeof(Camera)));
+        AudioSource source = new GameObject("source").AddComponent<AudioSource>();
+        Assert.Same(source, app.Call(O, "FindObjectOfType", byType, null, typeof(AudioSource)));
+        Assert.Contains(source, (Object[])app.Call(O, "FindObjectsOfType", byType, null, typeof(AudioSource)));
         Object.Destroy(shown.gameObject);
-        Object.Destroy(camera.gameObject);
+        Object.Destroy(source.gameObject);
         Object.Destroy(hidden);
     }
 
