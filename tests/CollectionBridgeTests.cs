@@ -143,7 +143,7 @@ public class CollectionBridgeTests
         Type[] tryGet = Scripts.Of(typeof(uint), typeof(IExtensibleAdapter.Adaptor).MakeByRefType());
         object[] args = { 4000000000u, null };
         Assert.Equal(true, app.Call(Messages, "TryGetValue", tryGet, dict, args));
-        Assert.Same(message.CLRInstance, args[1]);
+        Assert.Same(message, args[1]);
         args = new object[] { 1u, null };
         Assert.Equal(false, app.Call(Messages, "TryGetValue", tryGet, dict, args));
         Assert.Null(args[1]);
@@ -181,14 +181,14 @@ public class CollectionBridgeTests
         JsonData list = (JsonData)app.Call(t, "op_Implicit", Scripts.Of(typeof(double)), null, 1.5);
         Assert.Equal(true, list.IsDouble);
         list = new JsonData();
-        app.Call(t, "Add", Scripts.Of(typeof(object)), list, app.Call(t, "op_Implicit", Scripts.Of(typeof(long)), null, 7L));
+        app.Call(t, "Add", Scripts.Of(typeof(object)), list, app.Call(t, "op_Implicit", Scripts.Of(typeof(long)), null, 1L << 33));
         app.Call(t, "Add", Scripts.Of(typeof(object)), list, app.Call(t, "op_Implicit", Scripts.Of(typeof(int)), null, 8));
         app.Call(t, "Add", Scripts.Of(typeof(object)), list, app.Call(t, "op_Implicit", Scripts.Of(typeof(bool)), null, false));
         app.Call(t, "Add", Scripts.Of(typeof(object)), list, app.Call(t, "op_Implicit", Scripts.Of(typeof(string)), null, "s"));
         Assert.Equal(true, app.Call(t, "get_IsArray", Scripts.None, list));
         Assert.Equal(4, app.Call(t, "get_Count", Scripts.None, list));
-        Assert.Equal(7L, (long)(JsonData)app.Call(t, "get_Item", Scripts.Of(typeof(int)), list, 0));
-        Assert.Equal("[7,8,false,\"s\"]", list.ToJson());
+        Assert.Equal(1L << 33, (long)(JsonData)app.Call(t, "get_Item", Scripts.Of(typeof(int)), list, 0));
+        Assert.Equal("[8589934592,8,false,\"s\"]", list.ToJson());
 
         // A conversion to the wrong kind throws inside LitJson and reaches the script.
         Assert.Throws<InvalidCastException>(() => app.Explicit(t, typeof(long), root["name"]));

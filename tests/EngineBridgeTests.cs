@@ -157,7 +157,9 @@ public class EngineBridgeTests
 
         root.SetActive(false);
         clone = (GameObject)app.Call(O, "Instantiate", Scripts.Of(O, typeof(Vector3), typeof(Quaternion)), null, root, new Vector3(), new Quaternion());
-        Assert.Equal("Ctor Reset ", ScriptOf(clone.GetComponent<MonoBehaviourAdapter.Adaptor>()).log);
+        MonoBehaviourAdapter.Adaptor inactive = clone.GetComponent<MonoBehaviourAdapter.Adaptor>();
+        Assert.NotSame(root.GetComponent<MonoBehaviourAdapter.Adaptor>().ILInstance, inactive.ILInstance);
+        Assert.Equal("Ctor Reset ", ScriptOf(inactive).log);
     }
 
     [Fact]

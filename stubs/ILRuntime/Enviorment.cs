@@ -281,18 +281,20 @@ namespace ILRuntime.Runtime.Enviorment
                 for (int i = 0; i < ps.Length; i++)
                 {
                     if (locals[i] != null)
-                        p[i] = ps[i].ParameterType.CheckCLRTypes(StackObject.ToObject(locals[i], this, mStack));
+                        p[i] = AsScriptSees(ps[i].ParameterType, StackObject.ToObject(locals[i], this, mStack));
                 }
-                if (!returns)
-                    return null;
-                // A script object comes back as the script sees it, not as its adaptor.
-                object result = StackObject.ToObject(frame, this, mStack);
-                return result is ILTypeInstance ? result : returnType.CheckCLRTypes(result);
+                return returns ? AsScriptSees(returnType, StackObject.ToObject(frame, this, mStack)) : null;
             }
             finally
             {
                 Marshal.FreeHGlobal((IntPtr)bottom);
             }
+        }
+
+        // A script object comes back as the script sees it, not as its adaptor.
+        static object AsScriptSees(Type type, object value)
+        {
+            return value is ILTypeInstance ? value : type.CheckCLRTypes(value);
         }
 
         StackObject* Push(StackObject* esp, IList<object> mStack, object value)
