@@ -179,7 +179,7 @@ public class CollectionBridgeTests
         Assert.Equal(new[] { "flag", "count", "big", "ratio", "name" }, (IEnumerable<string>)app.Call(t, "get_Keys", Scripts.None, root));
 
         JsonData list = (JsonData)app.Call(t, "op_Implicit", Scripts.Of(typeof(double)), null, 1.5);
-        Assert.Equal(true, list.IsDouble);
+        Assert.True(list.IsDouble);
         list = new JsonData();
         app.Call(t, "Add", Scripts.Of(typeof(object)), list, app.Call(t, "op_Implicit", Scripts.Of(typeof(long)), null, 1L << 33));
         app.Call(t, "Add", Scripts.Of(typeof(object)), list, app.Call(t, "op_Implicit", Scripts.Of(typeof(int)), null, 8));

@@ -231,7 +231,7 @@ public class UiBridgeTests
         Assert.Equal(false, app.Call(T, "get_value", Scripts.None, a));
         Assert.Same(b, app.Call(T, "GetActiveToggle", Scripts.Of(typeof(int)), null, 31));
         app.Call(T, "set_value", Scripts.Of(typeof(bool)), b, false);
-        Assert.Equal(true, b.value);
+        Assert.True(b.value);
         app.SetField(T, "optionCanBeNone", b, true);
         app.Call(T, "set_value", Scripts.Of(typeof(bool)), b, false);
         Assert.Null(app.Call(T, "GetActiveToggle", Scripts.Of(typeof(int)), null, 31));
@@ -239,7 +239,7 @@ public class UiBridgeTests
         // A validator can refuse a change.
         app.SetField(T, "validator", c, (UIToggle.Validate)(state => !state));
         app.Call(T, "set_value", Scripts.Of(typeof(bool)), c, true);
-        Assert.Equal(false, c.value);
+        Assert.False(c.value);
         Assert.Equal(true, app.Call(T, "get_isColliderEnabled", Scripts.None, c));
 
         app.SetField(T, "current", null, c);

@@ -97,9 +97,12 @@ namespace UnityEngine
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
             Object clone = Instantiate(original);
-            Transform t = clone is GameObject ? ((GameObject)clone).transform : ((Component)clone).transform;
-            t.position = position;
-            t.rotation = rotation;
+            Transform t = clone is GameObject ? ((GameObject)clone).transform : clone is Component ? ((Component)clone).transform : null;
+            if (!ReferenceEquals(t, null))
+            {
+                t.position = position;
+                t.rotation = rotation;
+            }
             return clone;
         }
 
