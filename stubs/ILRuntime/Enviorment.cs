@@ -129,32 +129,27 @@ namespace ILRuntime.Runtime.Enviorment
 
         internal CLRFieldGetterDelegate GetFieldGetter(FieldInfo f)
         {
-            CLRFieldGetterDelegate d;
-            return fieldGetterMap.TryGetValue(f, out d) ? d : null;
+            return fieldGetterMap.GetValueOrDefault(f);
         }
 
         internal CLRFieldSetterDelegate GetFieldSetter(FieldInfo f)
         {
-            CLRFieldSetterDelegate d;
-            return fieldSetterMap.TryGetValue(f, out d) ? d : null;
+            return fieldSetterMap.GetValueOrDefault(f);
         }
 
         internal CLRCreateDefaultInstanceDelegate GetDefaultInstanceCreator(Type t)
         {
-            CLRCreateDefaultInstanceDelegate d;
-            return createDefaultInstanceMap.TryGetValue(t, out d) ? d : null;
+            return createDefaultInstanceMap.GetValueOrDefault(t);
         }
 
         internal CLRCreateArrayInstanceDelegate GetArrayInstanceCreator(Type t)
         {
-            CLRCreateArrayInstanceDelegate d;
-            return createArrayInstanceMap.TryGetValue(t, out d) ? d : null;
+            return createArrayInstanceMap.GetValueOrDefault(t);
         }
 
         internal ValueTypeBinder GetValueTypeBinder(Type t)
         {
-            ValueTypeBinder b;
-            return valueTypeBinders.TryGetValue(t, out b) ? b : null;
+            return valueTypeBinders.GetValueOrDefault(t);
         }
 
         /// <summary>
