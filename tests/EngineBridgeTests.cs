@@ -201,8 +201,6 @@ public class EngineBridgeTests
         app.Call(t, "EnableKeyword", Scripts.Of(typeof(string)), m, "RIM");
         app.Call(t, "DisableKeyword", Scripts.Of(typeof(string)), m, "FOG");
         Assert.Equal(new[] { "RIM" }, app.Call(t, "get_shaderKeywords", Scripts.None, m));
-        m.SetOverrideTag("RenderType", "Opaque");
-        Assert.Equal("Opaque", app.Call(t, "GetTag", Scripts.Of(typeof(string), typeof(bool)), m, "RenderType", false));
         Assert.Equal("none", app.Call(t, "GetTag", Scripts.Of(typeof(string), typeof(bool), typeof(string)), m, "Queue", true, "none"));
         app.Call(t, "set_renderQueue", Scripts.Of(typeof(int)), m, 3000);
         Assert.Equal(3000, app.Call(t, "get_renderQueue", Scripts.None, m));

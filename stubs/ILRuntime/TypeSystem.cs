@@ -50,9 +50,7 @@ namespace ILRuntime.CLR.TypeSystem
 {
     public interface IType
     {
-        string FullName { get; }
         IMethod GetMethod(string name, int paramCount, bool declaredOnly = false);
-        IMethod GetVirtualMethod(IMethod method);
     }
 
     /// <summary>
@@ -75,7 +73,6 @@ namespace ILRuntime.CLR.TypeSystem
 
         internal int Index { get; private set; }
         public Type TypeForCLR { get; private set; }
-        public string FullName { get { return TypeForCLR.FullName; } }
 
         /// <summary>The binder registered on the domain for this value type, or null.</summary>
         public ValueTypeBinder ValueTypeBinder { get { return domain.GetValueTypeBinder(TypeForCLR); } }
@@ -97,11 +94,6 @@ namespace ILRuntime.CLR.TypeSystem
         {
             ConstructorInfo c = TypeForCLR.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, parameterTypes, null);
             return c == null ? null : new CLRMethod(c);
-        }
-
-        public IMethod GetVirtualMethod(IMethod method)
-        {
-            return method;
         }
 
         public int GetFieldIndex(string name)

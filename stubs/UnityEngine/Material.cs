@@ -1,5 +1,5 @@
 // Stand-in for the engine's Material (Unity is not rebuilt): it keeps its properties, keywords,
-// tags, shader and render queue, and copies and blends them; nothing is rendered.
+// shader and render queue, and copies and blends them; nothing is rendered.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -38,7 +38,6 @@ namespace UnityEngine
     {
         Dictionary<int, object> properties = new Dictionary<int, object>();
         List<string> keywords = new List<string>();
-        Dictionary<string, string> tags = new Dictionary<string, string>();
 
         /// <summary>The engine compiles the text into a shader; here the shader only bears it as its name.</summary>
         public Material(string contents)
@@ -56,7 +55,6 @@ namespace UnityEngine
         {
             shader = source.shader;
             renderQueue = source.renderQueue;
-            tags = new Dictionary<string, string>(source.tags);
             CopyPropertiesFromMaterial(source);
         }
 
@@ -121,14 +119,10 @@ namespace UnityEngine
         public void SetTextureScale(string name, Vector2 value) { Vector4 st = GetST(name); SetVector(name + "_ST", new Vector4(value.x, value.y, st.z, st.w)); }
         public Vector2 GetTextureScale(string name) { Vector4 st = GetST(name); return new Vector2(st.x, st.y); }
 
-        public void SetOverrideTag(string tag, string val) { tags[tag] = val; }
         public string GetTag(string tag, bool searchFallbacks) { return GetTag(tag, searchFallbacks, ""); }
 
-        public string GetTag(string tag, bool searchFallbacks, string defaultValue)
-        {
-            string value;
-            return tags.TryGetValue(tag, out value) ? value : defaultValue;
-        }
+        /// <summary>No shader here declares a tag.</summary>
+        public string GetTag(string tag, bool searchFallbacks, string defaultValue) { return defaultValue; }
 
         public bool SetPass(int pass) { return pass >= 0 && pass < passCount; }
 
