@@ -107,19 +107,14 @@ namespace ILRuntime.Runtime.Generated
             app.RegisterCLRMethodRedirection(method, op_Implicit_25);
             // The op_Explicit overloads all take JsonData and differ only in their return type, so
             // each is picked by its return type; a lookup by the argument list alone is ambiguous.
-            args = new Type[]{typeof(LitJson.JsonData)};
             method = Array.Find(type.GetMethods(flag), m => m.Name == "op_Explicit" && m.ReturnType == typeof(System.Boolean));
             app.RegisterCLRMethodRedirection(method, op_Explicit_26);
-            args = new Type[]{typeof(LitJson.JsonData)};
             method = Array.Find(type.GetMethods(flag), m => m.Name == "op_Explicit" && m.ReturnType == typeof(System.Double));
             app.RegisterCLRMethodRedirection(method, op_Explicit_27);
-            args = new Type[]{typeof(LitJson.JsonData)};
             method = Array.Find(type.GetMethods(flag), m => m.Name == "op_Explicit" && m.ReturnType == typeof(System.Int32));
             app.RegisterCLRMethodRedirection(method, op_Explicit_28);
-            args = new Type[]{typeof(LitJson.JsonData)};
             method = Array.Find(type.GetMethods(flag), m => m.Name == "op_Explicit" && m.ReturnType == typeof(System.Int64));
             app.RegisterCLRMethodRedirection(method, op_Explicit_29);
-            args = new Type[]{typeof(LitJson.JsonData)};
             method = Array.Find(type.GetMethods(flag), m => m.Name == "op_Explicit" && m.ReturnType == typeof(System.String));
             app.RegisterCLRMethodRedirection(method, op_Explicit_30);
 
