@@ -17,10 +17,9 @@ namespace ILRuntime.Runtime.Generated
         /// </summary>
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
-            // The value 30 is DeclaredOnly 2 + Instance 4 + Static 8 + Public 16. Only public
-            // members declared on UnityEngine.Object itself are found, not members it only
-            // inherits.
-            System.Reflection.BindingFlags flag = (System.Reflection.BindingFlags)(30);
+            // Only public members declared on UnityEngine.Object itself are found, not members it
+            // only inherits.
+            System.Reflection.BindingFlags flag = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.DeclaredOnly;
             System.Reflection.MethodBase method;
             System.Type[] args;
             System.Type type = typeof(UnityEngine.Object);

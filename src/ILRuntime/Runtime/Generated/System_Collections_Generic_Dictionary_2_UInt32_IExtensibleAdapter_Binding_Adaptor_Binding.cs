@@ -10,9 +10,9 @@ namespace ILRuntime.Runtime.Generated
         { }
         public static unsafe void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
-            // These flags are used for every method and constructor lookup below, so any
-            // non-public or static member they admit can be found by name.
-            System.Reflection.BindingFlags flag = (System.Reflection.BindingFlags)30;
+            // These flags are used for every method and constructor lookup below: public static
+            // and instance members declared on the dictionary type itself.
+            System.Reflection.BindingFlags flag = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.DeclaredOnly;
             System.Reflection.MethodBase method;
             System.Type[] argsType;
             // Every redirection registered below is bound to this one closed generic type, so a
