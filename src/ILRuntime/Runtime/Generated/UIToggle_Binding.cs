@@ -24,187 +24,187 @@ namespace ILRuntime.Runtime.Generated
         {
             // DeclaredOnly limits lookups to members UIToggle itself declares, so a member it only
             // inherits finds nothing here.
-            BindingFlags channel = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
-            MethodBase item;
-            FieldInfo list;
-            Type[] current;
-            Type group = typeof(UIToggle);
-            current = new Type[0];
-            // Parameter types must match exactly; a changed signature on UIToggle leaves item null
-            // for that call.
-            item = group.GetMethod("get_value", channel, null, current, null);
-            app.RegisterCLRMethodRedirection(item, get_value_0);
-            current = new Type[] { typeof(Boolean) };
-            item = group.GetMethod("set_value", channel, null, current, null);
-            app.RegisterCLRMethodRedirection(item, set_value_1);
-            current = new Type[0];
-            item = group.GetMethod("get_isColliderEnabled", channel, null, current, null);
-            app.RegisterCLRMethodRedirection(item, get_isColliderEnabled_2);
-            current = new Type[] { typeof(Int32) };
-            item = group.GetMethod("GetActiveToggle", channel, null, current, null);
-            app.RegisterCLRMethodRedirection(item, GetActiveToggle_3);
-            current = new Type[0];
-            item = group.GetMethod("Start", channel, null, current, null);
-            app.RegisterCLRMethodRedirection(item, Start_4);
-            current = new Type[] { typeof(Boolean), typeof(Boolean) };
-            item = group.GetMethod("Set", channel, null, current, null);
-            app.RegisterCLRMethodRedirection(item, Set_5);
+            BindingFlags flag = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+            MethodBase method;
+            FieldInfo field;
+            Type[] args;
+            Type type = typeof(UIToggle);
+            args = new Type[0];
+            // Parameter types must match exactly; a changed signature on UIToggle leaves method
+            // null for that call.
+            method = type.GetMethod("get_value", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, get_value_0);
+            args = new Type[] { typeof(Boolean) };
+            method = type.GetMethod("set_value", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, set_value_1);
+            args = new Type[0];
+            method = type.GetMethod("get_isColliderEnabled", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, get_isColliderEnabled_2);
+            args = new Type[] { typeof(Int32) };
+            method = type.GetMethod("GetActiveToggle", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, GetActiveToggle_3);
+            args = new Type[0];
+            method = type.GetMethod("Start", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, Start_4);
+            args = new Type[] { typeof(Boolean), typeof(Boolean) };
+            method = type.GetMethod("Set", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, Set_5);
             // One FieldInfo variable is reused for every field, so each getter and setter pair
             // must be registered before the next lookup overwrites it.
-            list = group.GetField("list", channel);
-            app.RegisterCLRFieldGetter(list, get_list_0);
-            app.RegisterCLRFieldSetter(list, set_list_0);
-            list = group.GetField("current", channel);
-            app.RegisterCLRFieldGetter(list, get_current_1);
-            app.RegisterCLRFieldSetter(list, set_current_1);
-            list = group.GetField("group", channel);
-            app.RegisterCLRFieldGetter(list, get_group_2);
-            app.RegisterCLRFieldSetter(list, set_group_2);
-            list = group.GetField("activeSprite", channel);
-            app.RegisterCLRFieldGetter(list, get_activeSprite_3);
-            app.RegisterCLRFieldSetter(list, set_activeSprite_3);
-            list = group.GetField("invertSpriteState", channel);
-            app.RegisterCLRFieldGetter(list, get_invertSpriteState_4);
-            app.RegisterCLRFieldSetter(list, set_invertSpriteState_4);
-            list = group.GetField("activeAnimation", channel);
-            app.RegisterCLRFieldGetter(list, get_activeAnimation_5);
-            app.RegisterCLRFieldSetter(list, set_activeAnimation_5);
-            list = group.GetField("animator", channel);
-            app.RegisterCLRFieldGetter(list, get_animator_6);
-            app.RegisterCLRFieldSetter(list, set_animator_6);
-            list = group.GetField("tween", channel);
-            app.RegisterCLRFieldGetter(list, get_tween_7);
-            app.RegisterCLRFieldSetter(list, set_tween_7);
-            list = group.GetField("startsActive", channel);
-            app.RegisterCLRFieldGetter(list, get_startsActive_8);
-            app.RegisterCLRFieldSetter(list, set_startsActive_8);
-            list = group.GetField("instantTween", channel);
-            app.RegisterCLRFieldGetter(list, get_instantTween_9);
-            app.RegisterCLRFieldSetter(list, set_instantTween_9);
-            list = group.GetField("optionCanBeNone", channel);
-            app.RegisterCLRFieldGetter(list, get_optionCanBeNone_10);
-            app.RegisterCLRFieldSetter(list, set_optionCanBeNone_10);
-            list = group.GetField("onChange", channel);
-            app.RegisterCLRFieldGetter(list, get_onChange_11);
-            app.RegisterCLRFieldSetter(list, set_onChange_11);
-            list = group.GetField("validator", channel);
-            app.RegisterCLRFieldGetter(list, get_validator_12);
-            app.RegisterCLRFieldSetter(list, set_validator_12);
+            field = type.GetField("list", flag);
+            app.RegisterCLRFieldGetter(field, get_list_0);
+            app.RegisterCLRFieldSetter(field, set_list_0);
+            field = type.GetField("current", flag);
+            app.RegisterCLRFieldGetter(field, get_current_1);
+            app.RegisterCLRFieldSetter(field, set_current_1);
+            field = type.GetField("group", flag);
+            app.RegisterCLRFieldGetter(field, get_group_2);
+            app.RegisterCLRFieldSetter(field, set_group_2);
+            field = type.GetField("activeSprite", flag);
+            app.RegisterCLRFieldGetter(field, get_activeSprite_3);
+            app.RegisterCLRFieldSetter(field, set_activeSprite_3);
+            field = type.GetField("invertSpriteState", flag);
+            app.RegisterCLRFieldGetter(field, get_invertSpriteState_4);
+            app.RegisterCLRFieldSetter(field, set_invertSpriteState_4);
+            field = type.GetField("activeAnimation", flag);
+            app.RegisterCLRFieldGetter(field, get_activeAnimation_5);
+            app.RegisterCLRFieldSetter(field, set_activeAnimation_5);
+            field = type.GetField("animator", flag);
+            app.RegisterCLRFieldGetter(field, get_animator_6);
+            app.RegisterCLRFieldSetter(field, set_animator_6);
+            field = type.GetField("tween", flag);
+            app.RegisterCLRFieldGetter(field, get_tween_7);
+            app.RegisterCLRFieldSetter(field, set_tween_7);
+            field = type.GetField("startsActive", flag);
+            app.RegisterCLRFieldGetter(field, get_startsActive_8);
+            app.RegisterCLRFieldSetter(field, set_startsActive_8);
+            field = type.GetField("instantTween", flag);
+            app.RegisterCLRFieldGetter(field, get_instantTween_9);
+            app.RegisterCLRFieldSetter(field, set_instantTween_9);
+            field = type.GetField("optionCanBeNone", flag);
+            app.RegisterCLRFieldGetter(field, get_optionCanBeNone_10);
+            app.RegisterCLRFieldSetter(field, set_optionCanBeNone_10);
+            field = type.GetField("onChange", flag);
+            app.RegisterCLRFieldGetter(field, get_onChange_11);
+            app.RegisterCLRFieldSetter(field, set_onChange_11);
+            field = type.GetField("validator", flag);
+            app.RegisterCLRFieldGetter(field, get_validator_12);
+            app.RegisterCLRFieldSetter(field, set_validator_12);
             // Lets the interpreter create a UIToggle or an array of them without reflection; s is
             // the requested array length.
-            app.RegisterCLRCreateDefaultInstance(group, () => new UIToggle());
-            app.RegisterCLRCreateArrayInstance(group, (s) => new UIToggle[s]);
-            current = new Type[0];
+            app.RegisterCLRCreateDefaultInstance(type, () => new UIToggle());
+            app.RegisterCLRCreateArrayInstance(type, (s) => new UIToggle[s]);
+            args = new Type[0];
             // The parameterless constructor is redirected to Ctor_0, so script code using new
             // UIToggle() takes the same path.
-            item = group.GetConstructor(channel, null, current, null);
-            app.RegisterCLRMethodRedirection(item, Ctor_0);
+            method = type.GetConstructor(flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, Ctor_0);
         }
 
 
         static StackObject* get_value_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            ILRuntime.Runtime.Enviorment.AppDomain appdomain = __intp.AppDomain;
-            StackObject* ptr1;
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
             // With no arguments, the instance is the only stack entry, so it sits at __esp-1 and
             // that slot also receives the result.
-            StackObject* ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
-            ptr1 = ILIntepreter.Minus(__esp, 1);
-            UIToggle oo = (UIToggle)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIToggle), StackObject.ToObject(ptr1, appdomain, __mStack));
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            UIToggle instance_of_this_method = (UIToggle)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIToggle), StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
             // The instance slot is freed before the result is written into it; writing first would
             // let Free clear the result.
-            __intp.Free(ptr1);
-            bool flag = oo.value;
-            ptr_of_this_method->ObjectType = ObjectTypes.Integer;
+            __intp.Free(ptr_of_this_method);
+            bool result_of_this_method = instance_of_this_method.value;
+            __ret->ObjectType = ObjectTypes.Integer;
             // The bool goes back as an integer 1 or 0 in the slot the instance occupied, and the
             // returned pointer sits one past it, so the stack ends one entry higher than its base.
-            ptr_of_this_method->Value = !flag ? 0 : 1;
-            return ptr_of_this_method + 1;
+            __ret->Value = result_of_this_method ? 1 : 0;
+            return __ret + 1;
         }
 
         static StackObject* set_value_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            ILRuntime.Runtime.Enviorment.AppDomain appdomain = __intp.AppDomain;
-            StackObject* ptr1;
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
             // The instance sits below the single bool argument; returning this slot leaves nothing
             // on the stack, as a setter returns void.
-            StackObject* this_ref_1 = ILIntepreter.Minus(__esp, 2);
-            ptr1 = ILIntepreter.Minus(__esp, 1);
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
             // Booleans travel as integers, and only exactly 1 counts as true, so any other value,
             // such as 2, is read as false.
-            bool flag = ptr1->Value == 1;
-            ptr1 = ILIntepreter.Minus(__esp, 2);
-            UIToggle v_this_1 = (UIToggle)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIToggle), StackObject.ToObject(ptr1, appdomain, __mStack));
+            bool value = ptr_of_this_method->Value == 1;
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            UIToggle instance_of_this_method = (UIToggle)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIToggle), StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
             // The bool was copied out before this slot is freed, so freeing it does not disturb
             // the argument.
-            __intp.Free(ptr1);
-            v_this_1.value = flag;
-            return this_ref_1;
+            __intp.Free(ptr_of_this_method);
+            instance_of_this_method.value = value;
+            return __ret;
         }
 
         static StackObject* get_isColliderEnabled_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            ILRuntime.Runtime.Enviorment.AppDomain appdomain = __intp.AppDomain;
-            StackObject* ptr1;
-            StackObject* ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
-            ptr1 = ILIntepreter.Minus(__esp, 1);
-            UIToggle oo = (UIToggle)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIToggle), StackObject.ToObject(ptr1, appdomain, __mStack));
-            __intp.Free(ptr1);
-            bool flag = oo.isColliderEnabled;
-            ptr_of_this_method->ObjectType = ObjectTypes.Integer;
-            ptr_of_this_method->Value = !flag ? 0 : 1;
-            return ptr_of_this_method + 1;
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            UIToggle instance_of_this_method = (UIToggle)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIToggle), StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            bool result_of_this_method = instance_of_this_method.isColliderEnabled;
+            __ret->ObjectType = ObjectTypes.Integer;
+            __ret->Value = result_of_this_method ? 1 : 0;
+            return __ret + 1;
         }
 
         static StackObject* GetActiveToggle_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            ILRuntime.Runtime.Enviorment.AppDomain appdomain = __intp.AppDomain;
-            StackObject* ptr1;
-            StackObject* ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
-            ptr1 = ILIntepreter.Minus(__esp, 1);
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
             // GetActiveToggle is static, so the only stack entry is the int argument at __esp-1,
             // and the result overwrites it.
-            int isValid = ptr1->Value;
-            UIToggle oo = UIToggle.GetActiveToggle(isValid);
-            object obj_result_of_this_method = oo;
+            int group = ptr_of_this_method->Value;
+            UIToggle result_of_this_method = UIToggle.GetActiveToggle(group);
+            object obj_result_of_this_method = result_of_this_method;
             // A CLR object that wraps a script object is unwrapped so the script gets back its own
             // instance rather than the adaptor.
             if (obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
-                return ILIntepreter.PushObject(ptr_of_this_method, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
+                return ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance, false);
             else
-                return ILIntepreter.PushObject(ptr_of_this_method, __mStack, oo, false);
+                return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
         }
 
         static StackObject* Start_4(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            ILRuntime.Runtime.Enviorment.AppDomain appdomain = __intp.AppDomain;
-            StackObject* ptr1;
-            StackObject* this_ref_1 = ILIntepreter.Minus(__esp, 1);
-            ptr1 = ILIntepreter.Minus(__esp, 1);
-            UIToggle v_this_1 = (UIToggle)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIToggle), StackObject.ToObject(ptr1, appdomain, __mStack));
-            __intp.Free(ptr1);
-            v_this_1.Start();
-            return this_ref_1;
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            UIToggle instance_of_this_method = (UIToggle)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIToggle), StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            instance_of_this_method.Start();
+            return __ret;
         }
 
         static StackObject* Set_5(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            ILRuntime.Runtime.Enviorment.AppDomain appdomain = __intp.AppDomain;
-            StackObject* ptr1;
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
             // Stack holds the instance at __esp-3, the first bool at __esp-2 and the second at
             // __esp-1; the slot of the instance is reused for the void return.
-            StackObject* this_ref_2 = ILIntepreter.Minus(__esp, 3);
-            ptr1 = ILIntepreter.Minus(__esp, 1);
-            bool is_1 = ptr1->Value == 1;
-            ptr1 = ILIntepreter.Minus(__esp, 2);
-            bool value_1 = ptr1->Value == 1;
-            ptr1 = ILIntepreter.Minus(__esp, 3);
-            UIToggle v_this_2 = (UIToggle)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIToggle), StackObject.ToObject(ptr1, appdomain, __mStack));
-            __intp.Free(ptr1);
-            // Arguments are read from the top of the stack down, so is_1 is the second parameter
-            // and value_1 the first; swapping them would flip the meaning of the call.
-            v_this_2.Set(value_1, is_1);
-            return this_ref_2;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            bool notify = ptr_of_this_method->Value == 1;
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            bool state = ptr_of_this_method->Value == 1;
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            UIToggle instance_of_this_method = (UIToggle)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(UIToggle), StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            // Arguments are read from the top of the stack down, so notify is the second parameter
+            // and state the first; swapping them would flip the meaning of the call.
+            instance_of_this_method.Set(state, notify);
+            return __ret;
         }
 
         /// <summary>
@@ -350,12 +350,12 @@ namespace ILRuntime.Runtime.Generated
 
         static StackObject* Ctor_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
-            ILRuntime.Runtime.Enviorment.AppDomain appdomain = __intp.AppDomain;
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
             // The constructor takes no arguments, so the result is pushed at __esp itself and the
             // stack grows by one entry.
-            StackObject* ptr_of_this_method = ILIntepreter.Minus(__esp, 0);
+            StackObject* __ret = ILIntepreter.Minus(__esp, 0);
             UIToggle result_of_this_method = new UIToggle();
-            return ILIntepreter.PushObject(ptr_of_this_method, __mStack, result_of_this_method, false);
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
         }
 
     }
