@@ -465,7 +465,7 @@ namespace ILRuntime.Runtime.Generated
             // freed here. Only the fallback branch calls Free.
             if(CLRBindings.s_UnityEngine_Vector2_Binding_Binder != null)
             {
-                value = (UnityEngine.Vector2)CLRBindings.s_UnityEngine_Vector2_Binding_Binder.ParseValue(__intp, ptr_of_this_method_0, __mStack);
+                value = CLRBindings.s_UnityEngine_Vector2_Binding_Binder.ParseValue(__intp, ptr_of_this_method_0, __mStack);
             }
             else
             {
@@ -489,13 +489,13 @@ namespace ILRuntime.Runtime.Generated
 
 
             var result_of_this_method = global::UICamera.first;
-            object __obj0 = result_of_this_method;
+            object obj_result_of_this_method = result_of_this_method;
             // UICamera.first may be a cross-binding adaptor that wraps an interpreted object. In
             // that case the script gets back the interpreted instance rather than the adaptor, so
             // type checks and casts in script code see the script's own type.
-            if (__obj0 is CrossBindingAdaptorType)
+            if (obj_result_of_this_method is CrossBindingAdaptorType)
             {
-                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)__obj0).ILInstance);
+                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result_of_this_method).ILInstance);
 
             }
             return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
@@ -738,11 +738,11 @@ namespace ILRuntime.Runtime.Generated
             // __ret is this same slot, so it is freed before the bool result is written over it.
             // Freeing after the write would act on the result.
             ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
-            UnityEngine.GameObject at = (UnityEngine.GameObject)typeof(UnityEngine.GameObject).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            UnityEngine.GameObject go = (UnityEngine.GameObject)typeof(UnityEngine.GameObject).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
             __intp.Free(ptr_of_this_method);
 
 
-            var result_of_this_method = global::UICamera.IsPressed(at);
+            var result_of_this_method = global::UICamera.IsPressed(go);
 
             __ret->ObjectType = ObjectTypes.Integer;
             __ret->Value = result_of_this_method ? 1 : 0;
@@ -803,12 +803,12 @@ namespace ILRuntime.Runtime.Generated
 
 
             var result_of_this_method = global::UICamera.eventHandler;
-            object __obj0 = result_of_this_method;
+            object obj_result_of_this_method = result_of_this_method;
             // This is the same adaptor unwrapping as for first. Without it a script comparing
             // eventHandler with its own object would see a different reference.
-            if (__obj0 is CrossBindingAdaptorType)
+            if (obj_result_of_this_method is CrossBindingAdaptorType)
             {
-                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)__obj0).ILInstance);
+                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result_of_this_method).ILInstance);
 
             }
             return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
@@ -848,7 +848,7 @@ namespace ILRuntime.Runtime.Generated
             // place. Without one it goes through ToObject and the slot is freed here.
             if(CLRBindings.s_UnityEngine_Vector3_Binding_Binder != null)
             {
-                inPos = (UnityEngine.Vector3)CLRBindings.s_UnityEngine_Vector3_Binding_Binder.ParseValue(__intp, ptr_of_this_method, __mStack);
+                inPos = CLRBindings.s_UnityEngine_Vector3_Binding_Binder.ParseValue(__intp, ptr_of_this_method, __mStack);
             }
             else
             {
@@ -898,12 +898,12 @@ namespace ILRuntime.Runtime.Generated
             System.Int32 layer = ptr_of_this_method->Value;
 
             var result_of_this_method = global::UICamera.FindCameraForLayer(layer);
-            object __obj_r = result_of_this_method;
+            object obj_result_of_this_method = result_of_this_method;
             // A result that is an adaptor is unwrapped to its interpreted instance. Any other
             // result, including null, is pushed unchanged.
-            if (__obj_r is CrossBindingAdaptorType)
+            if (obj_result_of_this_method is CrossBindingAdaptorType)
             {
-                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)__obj_r).ILInstance);
+                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result_of_this_method).ILInstance);
 
             }
             return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
@@ -956,10 +956,10 @@ namespace ILRuntime.Runtime.Generated
             System.Int32 button = ptr_of_this_method->Value;
 
             var result_of_this_method = global::UICamera.GetMouse(button);
-            object __obj_r = result_of_this_method;
-            if (__obj_r is CrossBindingAdaptorType)
+            object obj_result_of_this_method = result_of_this_method;
+            if (obj_result_of_this_method is CrossBindingAdaptorType)
             {
-                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)__obj_r).ILInstance);
+                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result_of_this_method).ILInstance);
 
             }
             return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
@@ -975,22 +975,22 @@ namespace ILRuntime.Runtime.Generated
             StackObject* __ret = ILIntepreter.Minus(__esp, 2);
 
             ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
-            System.Boolean createIfmissing = ptr_of_this_method->Value == 1;
+            System.Boolean createIfMissing = ptr_of_this_method->Value == 1;
 
 
             // id is the first declared parameter, so it is deeper in the stack than
-            // createIfmissing, which is the last parameter and sits on top at __esp - 1.
+            // createIfMissing, which is the last parameter and sits on top at __esp - 1.
             ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
             System.Int32 id = ptr_of_this_method->Value;
 
-            // The call passes id first and createIfmissing second, matching the (Int32, Boolean)
+            // The call passes id first and createIfMissing second, matching the (Int32, Boolean)
             // argument list registered for GetTouch. That is the reverse of the order in which the
             // locals were read.
-            var result_of_this_method = global::UICamera.GetTouch(id, createIfmissing);
-            object __obj_r = result_of_this_method;
-            if (__obj_r is CrossBindingAdaptorType)
+            var result_of_this_method = global::UICamera.GetTouch(id, createIfMissing);
+            object obj_result_of_this_method = result_of_this_method;
+            if (obj_result_of_this_method is CrossBindingAdaptorType)
             {
-                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)__obj_r).ILInstance);
+                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result_of_this_method).ILInstance);
 
             }
             return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
@@ -1077,11 +1077,11 @@ namespace ILRuntime.Runtime.Generated
             // value reads as false. Primitive slots hold no managed object, so these two reads
             // need no Free.
             ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
-            System.Boolean pressed = ptr_of_this_method->Value == 1;
+            System.Boolean released = ptr_of_this_method->Value == 1;
 
 
             ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
-            System.Boolean released = ptr_of_this_method->Value == 1;
+            System.Boolean pressed = ptr_of_this_method->Value == 1;
 
             ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
             // The instance sits below every argument, so it is read last. Free releases its
@@ -1090,10 +1090,9 @@ namespace ILRuntime.Runtime.Generated
             __intp.Free(ptr_of_this_method);
 
             // The value read from __esp - 2 goes in as the first argument and the one from __esp -
-            // 1 as the second, because the interpreter pushed them in declaration order. The order
-            // of the call arguments decides which flag is which, not the local names, so swapping
+            // 1 as the second, because the interpreter pushed them in declaration order. Swapping
             // the reads or the call order would invert both flags without any error.
-            instance_of_this_method.ProcessTouch(released, pressed);
+            instance_of_this_method.ProcessTouch(pressed, released);
 
             return __ret;
             
