@@ -105,7 +105,7 @@ namespace ILRuntime.Runtime.Generated
             // The result overwrites the slot that held the instance, so the caller sees the
             // arguments replaced by one return value. With no arguments besides the instance, that
             // slot is __esp - 1.
-            StackObject* ptr3 = __esp - 1;
+            StackObject* ret = __esp - 1;
             StackObject* ptr = __esp - 1;
             // CheckCLRTypes converts the interpreter's representation to the native type before
             // the cast. A null instance passes through and then fails on the member access below.
@@ -116,37 +116,37 @@ namespace ILRuntime.Runtime.Generated
             int count = instance.Count;
             // The count is written inline as an Integer stack value, not as a boxed object, so
             // nothing is added to __mStack.
-            ptr3->ObjectType = ObjectTypes.Integer;
-            ptr3->Value = count;
-            // Returning one slot past the result marks it as the new stack top. Returning ptr3
+            ret->ObjectType = ObjectTypes.Integer;
+            ret->Value = count;
+            // Returning one slot past the result marks it as the new stack top. Returning ret
             // itself would drop the count.
-            return (ptr3 + 1);
+            return (ret + 1);
         }
 
         private static StackObject* get_Comparer_4(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* ptr3 = __esp - 1;
+            StackObject* ret = __esp - 1;
             StackObject* ptr = __esp - 1;
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
             IEqualityComparer<ulong> comparer = instance.Comparer;
-            object obj2 = comparer;
+            object boxed = comparer;
             // A comparer implemented in script code reaches the native side wrapped in an adaptor.
             // It is unwrapped here so that the script gets back its own instance and not the
             // wrapper.
-            if (obj2 is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            if (boxed is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
             {
-                return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ptr3, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType) obj2).ILInstance, false);
+                return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType) boxed).ILInstance, false);
             }
             // A native comparer, or null, is pushed as it is.
-            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ptr3, __mStack, comparer, false);
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ret, __mStack, comparer, false);
         }
 
         private static StackObject* Clear_5(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* ptr2 = __esp - 1;
+            StackObject* ret = __esp - 1;
             StackObject* ptr = __esp - 1;
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
@@ -155,7 +155,7 @@ namespace ILRuntime.Runtime.Generated
             instance.Clear();
             // A void call leaves the stack at the instance slot, so the single consumed slot is
             // popped and nothing is pushed.
-            return ptr2;
+            return ret;
         }
 
         private static StackObject* ContainsValue_7(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
@@ -163,23 +163,23 @@ namespace ILRuntime.Runtime.Generated
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
             // Arguments are pushed in call order, so the last argument sits at __esp - 1 and the
             // instance lies below it at __esp - 2. The result goes into the instance's slot.
-            StackObject* ptr4 = __esp - 2;
+            StackObject* ret = __esp - 2;
             // Read the top argument first. The lower slots are then read in turn, one at a time,
             // each being freed before the next is reached.
             StackObject* ptr = __esp - 1;
-            Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance> obj2 = (Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>) typeof(Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance> value = (Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>) typeof(Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
             ptr = __esp - 2;
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
             // This compares inner tables by reference through the default equality, not by their
             // contents.
-            bool flag = instance.ContainsValue(obj2);
-            ptr4->ObjectType = ObjectTypes.Integer;
+            bool result = instance.ContainsValue(value);
+            ret->ObjectType = ObjectTypes.Integer;
             // The interpreter has no separate boolean slot, so true is written as 1 and false as 0
             // in an Integer slot.
-            ptr4->Value = !flag ? 0 : 1;
-            return (ptr4 + 1);
+            ret->Value = result ? 1 : 0;
+            return (ret + 1);
         }
 
         private static StackObject* GetObjectData_8(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
@@ -187,7 +187,7 @@ namespace ILRuntime.Runtime.Generated
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
             // With three slots in use (instance, info, context), __esp - 3 is the base. A void
             // call returns the base itself, so all three slots are popped and nothing is pushed.
-            StackObject* ptr2 = __esp - 3;
+            StackObject* ret = __esp - 3;
             StackObject* ptr = __esp - 1;
             System.Runtime.Serialization.StreamingContext context = (System.Runtime.Serialization.StreamingContext) typeof(System.Runtime.Serialization.StreamingContext).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
@@ -199,7 +199,7 @@ namespace ILRuntime.Runtime.Generated
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
             instance.GetObjectData(info, context);
-            return ptr2;
+            return ret;
         }
 
         private static StackObject* OnDeserialization_9(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
@@ -207,21 +207,21 @@ namespace ILRuntime.Runtime.Generated
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
             // For a void call with one argument, the stack drops by two slots: the instance and
             // the argument.
-            StackObject* ptr3 = __esp - 2;
+            StackObject* ret = __esp - 2;
             StackObject* ptr = __esp - 1;
-            object obj2 = (object) typeof(object).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            object sender = (object) typeof(object).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
             ptr = __esp - 2;
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
-            instance.OnDeserialization(obj2);
-            return ptr3;
+            instance.OnDeserialization(sender);
+            return ret;
         }
 
         private static StackObject* get_Keys_12(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* ptr3 = __esp - 1;
+            StackObject* ret = __esp - 1;
             StackObject* ptr = __esp - 1;
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
@@ -229,24 +229,24 @@ namespace ILRuntime.Runtime.Generated
             // Changing the dictionary later shows up in it, and it cannot be used for iteration
             // across such a change.
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>.KeyCollection keys = instance.Keys;
-            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ptr3, __mStack, keys, false);
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ret, __mStack, keys, false);
         }
 
         private static StackObject* get_Values_13(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* ptr3 = __esp - 1;
+            StackObject* ret = __esp - 1;
             StackObject* ptr = __esp - 1;
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>.ValueCollection values = instance.Values;
-            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ptr3, __mStack, values, false);
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ret, __mStack, values, false);
         }
 
         private static StackObject* GetEnumerator_14(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* ptr3 = __esp - 1;
+            StackObject* ret = __esp - 1;
             StackObject* ptr = __esp - 1;
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
@@ -255,7 +255,7 @@ namespace ILRuntime.Runtime.Generated
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>.Enumerator enumerator = instance.GetEnumerator();
             // The enumerator becomes invalid once the dictionary is modified, which follows from
             // the standard Dictionary behaviour.
-            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ptr3, __mStack, enumerator, false);
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ret, __mStack, enumerator, false);
         }
 
         private static StackObject* Ctor_0(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
@@ -264,8 +264,8 @@ namespace ILRuntime.Runtime.Generated
             // A parameterless constructor consumes no slots, so the new object is pushed at __esp
             // itself and the stack grows by one.
             StackObject* ptr = __esp - 0;
-            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> obj2 = new Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>();
-            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ptr, __mStack, obj2, false);
+            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> result = new Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>();
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ptr, __mStack, result, false);
         }
 
         private static StackObject* Ctor_1(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
@@ -273,40 +273,40 @@ namespace ILRuntime.Runtime.Generated
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
             // The constructor argument's slot is reused for the new instance. No slot is reserved
             // for the object being constructed, because the redirection builds it natively.
-            StackObject* ptr3 = __esp - 1;
+            StackObject* ret = __esp - 1;
             StackObject* ptr = __esp - 1;
             IEqualityComparer<ulong> comparer = (IEqualityComparer<ulong>) typeof(IEqualityComparer<ulong>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
             // A null comparer makes Dictionary fall back to the default comparer for ulong.
-            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> obj2 = new Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>(comparer);
-            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ptr3, __mStack, obj2, false);
+            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> result = new Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>(comparer);
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ret, __mStack, result, false);
         }
 
         private static StackObject* Ctor_2(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* ptr3 = __esp - 1;
+            StackObject* ret = __esp - 1;
             StackObject* ptr = __esp - 1;
             IDictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> dictionary = (IDictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(IDictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
             // The source dictionary's pairs are copied into the new table, but the inner tables
             // are shared, not cloned. A null source throws, and so do duplicate keys under the
             // default comparer.
-            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> obj2 = new Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>(dictionary);
-            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ptr3, __mStack, obj2, false);
+            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> result = new Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>(dictionary);
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ret, __mStack, result, false);
         }
 
         private static StackObject* Ctor_3(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* ptr3 = __esp - 1;
+            StackObject* ret = __esp - 1;
             StackObject* ptr = __esp - 1;
             // The capacity is stored inline in the slot as an Integer, so it is read directly and
             // not through ToObject. For the same reason there is no Free, because there is no
             // managed object to release. A negative value makes the Dictionary constructor throw.
-            int count = ptr->Value;
-            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> obj2 = new Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>(count);
-            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ptr3, __mStack, obj2, false);
+            int capacity = ptr->Value;
+            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> result = new Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>(capacity);
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ret, __mStack, result, false);
         }
 
         private static StackObject* Ctor_4(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
@@ -314,7 +314,7 @@ namespace ILRuntime.Runtime.Generated
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
             // Two arguments means the dictionary argument at __esp - 2 is the base slot that
             // receives the new object.
-            StackObject* ptr4 = __esp - 2;
+            StackObject* ret = __esp - 2;
             StackObject* ptr = __esp - 1;
             IEqualityComparer<ulong> comparer = (IEqualityComparer<ulong>) typeof(IEqualityComparer<ulong>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
@@ -323,28 +323,28 @@ namespace ILRuntime.Runtime.Generated
             __intp.Free(ptr);
             // The copy is made using the given comparer, so keys the source holds as distinct can
             // collide here and throw.
-            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> obj2 = new Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>(dictionary, comparer);
-            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ptr4, __mStack, obj2, false);
+            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> result = new Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>(dictionary, comparer);
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ret, __mStack, result, false);
         }
 
         private static StackObject* Ctor_5(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* ptr4 = __esp - 2;
+            StackObject* ret = __esp - 2;
             StackObject* ptr = __esp - 1;
             IEqualityComparer<ulong> comparer = (IEqualityComparer<ulong>) typeof(IEqualityComparer<ulong>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
             ptr = __esp - 2;
             // The capacity comes from the lower slot because it was pushed before the comparer.
-            int count = ptr->Value;
-            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> obj2 = new Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>(count, comparer);
-            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ptr4, __mStack, obj2, false);
+            int capacity = ptr->Value;
+            Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> result = new Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>(capacity, comparer);
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ret, __mStack, result, false);
         }
 
         private static StackObject* get_Item_1(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* ptr4 = __esp - 2;
+            StackObject* ret = __esp - 2;
             StackObject* ptr = __esp - 1;
             // A ulong key fills the eight bytes from Value through ValueLow, and holds nothing to free.
             ulong key = *(ulong*)&ptr->Value;
@@ -352,32 +352,32 @@ namespace ILRuntime.Runtime.Generated
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
             // A missing key throws KeyNotFoundException from the dictionary itself.
-            Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance> obj2 = instance[key];
-            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ptr4, __mStack, obj2, false);
+            Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance> result = instance[key];
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ret, __mStack, result, false);
         }
 
         private static StackObject* set_Item_2(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* ptr4 = __esp - 3;
+            StackObject* ret = __esp - 3;
             StackObject* ptr = __esp - 1;
-            Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance> obj2 = (Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>) typeof(Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance> value = (Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>) typeof(Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
             ptr = __esp - 2;
             ulong key = *(ulong*)&ptr->Value;
             ptr = __esp - 3;
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
-            instance[key] = obj2;
-            return ptr4;
+            instance[key] = value;
+            return ret;
         }
 
         private static StackObject* Add_3(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* ptr4 = __esp - 3;
+            StackObject* ret = __esp - 3;
             StackObject* ptr = __esp - 1;
-            Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance> obj2 = (Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>) typeof(Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance> value = (Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>) typeof(Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
             ptr = __esp - 2;
             ulong key = *(ulong*)&ptr->Value;
@@ -385,38 +385,38 @@ namespace ILRuntime.Runtime.Generated
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
             // A duplicate key throws ArgumentException.
-            instance.Add(key, obj2);
-            return ptr4;
+            instance.Add(key, value);
+            return ret;
         }
 
         private static StackObject* ContainsKey_6(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* ptr4 = __esp - 2;
+            StackObject* ret = __esp - 2;
             StackObject* ptr = __esp - 1;
             ulong key = *(ulong*)&ptr->Value;
             ptr = __esp - 2;
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
-            bool flag = instance.ContainsKey(key);
-            ptr4->ObjectType = ObjectTypes.Integer;
-            ptr4->Value = !flag ? 0 : 1;
-            return (ptr4 + 1);
+            bool result = instance.ContainsKey(key);
+            ret->ObjectType = ObjectTypes.Integer;
+            ret->Value = result ? 1 : 0;
+            return (ret + 1);
         }
 
         private static StackObject* Remove_10(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* ptr4 = __esp - 2;
+            StackObject* ret = __esp - 2;
             StackObject* ptr = __esp - 1;
             ulong key = *(ulong*)&ptr->Value;
             ptr = __esp - 2;
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
-            bool flag = instance.Remove(key);
-            ptr4->ObjectType = ObjectTypes.Integer;
-            ptr4->Value = !flag ? 0 : 1;
-            return (ptr4 + 1);
+            bool result = instance.Remove(key);
+            ret->ObjectType = ObjectTypes.Integer;
+            ret->Value = result ? 1 : 0;
+            return (ret + 1);
         }
 
         /// <summary>
@@ -427,30 +427,30 @@ namespace ILRuntime.Runtime.Generated
         private static StackObject* TryGetValue_11(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* ptr4 = __esp - 3;
+            StackObject* ret = __esp - 3;
             StackObject* ptr = __esp - 2;
             ulong key = *(ulong*)&ptr->Value;
             ptr = __esp - 3;
             Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>> instance = (Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>) typeof(Dictionary<ulong, Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>>).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
-            Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance> obj2;
-            bool flag = instance.TryGetValue(key, out obj2);
+            Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance> value;
+            bool result = instance.TryGetValue(key, out value);
             ptr = __esp - 1;
             switch (ptr->ObjectType)
             {
                 case ObjectTypes.StackObjectReference:
-                    ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ILRuntime.Runtime.Intepreter.ILIntepreter.GetObjectAndResolveReference(ptr), __mStack, obj2);
+                    ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(ILRuntime.Runtime.Intepreter.ILIntepreter.GetObjectAndResolveReference(ptr), __mStack, value);
                     break;
                 case ObjectTypes.FieldReference:
                     {
                         object owner = __mStack[ptr->Value];
                         if (owner is ILRuntime.Runtime.Intepreter.ILTypeInstance)
                         {
-                            ((ILRuntime.Runtime.Intepreter.ILTypeInstance)owner)[ptr->ValueLow] = obj2;
+                            ((ILRuntime.Runtime.Intepreter.ILTypeInstance)owner)[ptr->ValueLow] = value;
                         }
                         else
                         {
-                            ((ILRuntime.CLR.TypeSystem.CLRType)domain.GetType(owner.GetType())).SetFieldValue(ptr->ValueLow, ref owner, obj2);
+                            ((ILRuntime.CLR.TypeSystem.CLRType)domain.GetType(owner.GetType())).SetFieldValue(ptr->ValueLow, ref owner, value);
                         }
                         break;
                     }
@@ -459,21 +459,21 @@ namespace ILRuntime.Runtime.Generated
                         ILRuntime.CLR.TypeSystem.IType ownerType = domain.GetType(ptr->Value);
                         if (ownerType is ILRuntime.CLR.TypeSystem.ILType)
                         {
-                            ((ILRuntime.CLR.TypeSystem.ILType)ownerType).StaticInstance[ptr->ValueLow] = obj2;
+                            ((ILRuntime.CLR.TypeSystem.ILType)ownerType).StaticInstance[ptr->ValueLow] = value;
                         }
                         else
                         {
-                            ((ILRuntime.CLR.TypeSystem.CLRType)ownerType).SetStaticFieldValue(ptr->ValueLow, obj2);
+                            ((ILRuntime.CLR.TypeSystem.CLRType)ownerType).SetStaticFieldValue(ptr->ValueLow, value);
                         }
                         break;
                     }
                 case ObjectTypes.ArrayReference:
-                    ((Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>[])__mStack[ptr->Value])[ptr->ValueLow] = obj2;
+                    ((Dictionary<ulong, ILRuntime.Runtime.Intepreter.ILTypeInstance>[])__mStack[ptr->Value])[ptr->ValueLow] = value;
                     break;
             }
-            ptr4->ObjectType = ObjectTypes.Integer;
-            ptr4->Value = !flag ? 0 : 1;
-            return (ptr4 + 1);
+            ret->ObjectType = ObjectTypes.Integer;
+            ret->Value = result ? 1 : 0;
+            return (ret + 1);
         }
     }
 }
