@@ -112,7 +112,7 @@ namespace ILRuntime.Runtime.Generated
             ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
 
             ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
-            System.Object objectArg0 = (System.Object)typeof(System.Object).CheckCLRTypes(ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            System.Object other = (System.Object)typeof(System.Object).CheckCLRTypes(ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
             // Frees the slot's reference once the object is read, so the managed stack does not
             // keep it.
             __intp.Free(ptr_of_this_method);
@@ -121,7 +121,7 @@ namespace ILRuntime.Runtime.Generated
             UnityEngine.Object instance_of_this_method = (UnityEngine.Object)typeof(UnityEngine.Object).CheckCLRTypes(ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
             __intp.Free(ptr_of_this_method);
 
-            var result_of_this_method = instance_of_this_method.Equals(objectArg0);
+            var result_of_this_method = instance_of_this_method.Equals(other);
 
             // Booleans go back to the interpreter as the Integer 1 or 0.
             __ret->ObjectType = ILRuntime.Runtime.Stack.ObjectTypes.Integer;
@@ -175,28 +175,28 @@ namespace ILRuntime.Runtime.Generated
             ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 3);
 
             ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
-            UnityEngine.Quaternion a1_in_Instantiate_3 = default(UnityEngine.Quaternion);
+            UnityEngine.Quaternion rotation = default(UnityEngine.Quaternion);
             // With a value-type binder registered, the struct is read straight from the stack
             // slot. Otherwise it goes through a boxed object.
             if (CLRBindings.s_UnityEngine_Quaternion_Binding_Binder != null)
             {
-                a1_in_Instantiate_3 = CLRBindings.s_UnityEngine_Quaternion_Binding_Binder.ParseValue(__intp, ptr_of_this_method, __mStack);
+                rotation = CLRBindings.s_UnityEngine_Quaternion_Binding_Binder.ParseValue(__intp, ptr_of_this_method, __mStack);
             }
             else
             {
-                a1_in_Instantiate_3 = (UnityEngine.Quaternion)typeof(UnityEngine.Quaternion).CheckCLRTypes(ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+                rotation = (UnityEngine.Quaternion)typeof(UnityEngine.Quaternion).CheckCLRTypes(ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
                 __intp.Free(ptr_of_this_method);
             }
             
             ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
-            UnityEngine.Vector3 a0_in_Instantiate_3 = default(UnityEngine.Vector3);
+            UnityEngine.Vector3 position = default(UnityEngine.Vector3);
             if (CLRBindings.s_UnityEngine_Vector3_Binding_Binder != null)
             {
-                a0_in_Instantiate_3 = CLRBindings.s_UnityEngine_Vector3_Binding_Binder.ParseValue(__intp, ptr_of_this_method, __mStack);
+                position = CLRBindings.s_UnityEngine_Vector3_Binding_Binder.ParseValue(__intp, ptr_of_this_method, __mStack);
             }
             else
             {
-                a0_in_Instantiate_3 = (UnityEngine.Vector3)typeof(UnityEngine.Vector3).CheckCLRTypes(ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+                position = (UnityEngine.Vector3)typeof(UnityEngine.Vector3).CheckCLRTypes(ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
                 __intp.Free(ptr_of_this_method);
             }
             
@@ -205,7 +205,7 @@ namespace ILRuntime.Runtime.Generated
             __intp.Free(ptr_of_this_method);
 
 
-            var result_of_this_method = UnityEngine.Object.Instantiate(original, a0_in_Instantiate_3, a1_in_Instantiate_3);
+            var result_of_this_method = UnityEngine.Object.Instantiate(original, position, rotation);
 
 
             // Cloning a GameObject copies its engine components but not the script objects behind
@@ -213,13 +213,13 @@ namespace ILRuntime.Runtime.Generated
             // original's script instance.
             if(original is UnityEngine.GameObject)
             {
-                var originGameobjet = original as UnityEngine.GameObject;
-                var destGameobjet = result_of_this_method as UnityEngine.GameObject;
+                var originGameObject = original as UnityEngine.GameObject;
+                var destGameObject = result_of_this_method as UnityEngine.GameObject;
                 // Passing true includes inactive children. The pairing below assumes both searches
                 // return adaptors in the same hierarchy order, so originalAdaptors[i] matches
                 // destAdaptors[i].
-                var originalAdaptors = originGameobjet.GetComponentsInChildren<MonoBehaviourAdapter.Adaptor>(true);
-                var destAdaptors = destGameobjet.GetComponentsInChildren<MonoBehaviourAdapter.Adaptor>(true);
+                var originalAdaptors = originGameObject.GetComponentsInChildren<MonoBehaviourAdapter.Adaptor>(true);
+                var destAdaptors = destGameObject.GetComponentsInChildren<MonoBehaviourAdapter.Adaptor>(true);
                 // If the counts differ, the index pairing cannot be trusted and none of the
                 // clone's adaptors are rebuilt. Only the error below is logged, and the clone is
                 // still returned.
@@ -314,10 +314,10 @@ namespace ILRuntime.Runtime.Generated
                 // A MonoBehaviour is neither a GameObject nor a Transform, so for an adaptor only
                 // this branch runs.
                 var destAdaptor = result_of_this_method as MonoBehaviourAdapter.Adaptor;
-                var destGameobject = destAdaptor.gameObject;
+                var destGameObject = destAdaptor.gameObject;
 
                 var originalAdaptors = originGameObject.GetComponentsInChildren<MonoBehaviourAdapter.Adaptor>(true);
-                var destAdaptors = destGameobject.GetComponentsInChildren<MonoBehaviourAdapter.Adaptor>(true);
+                var destAdaptors = destGameObject.GetComponentsInChildren<MonoBehaviourAdapter.Adaptor>(true);
                 if (originalAdaptors.Length == destAdaptors.Length)
                 {
                     for (int i = 0; i < originalAdaptors.Length; i++)
@@ -381,12 +381,12 @@ namespace ILRuntime.Runtime.Generated
 
             if(original is UnityEngine.GameObject)
             {
-                var originGameobjet = original as UnityEngine.GameObject;
-                var destGameobjet = result_of_this_method as UnityEngine.GameObject;
+                var originGameObject = original as UnityEngine.GameObject;
+                var destGameObject = result_of_this_method as UnityEngine.GameObject;
                 // Pairing by index relies on both searches listing adaptors in the same order.
                 // Inactive children are included.
-                var originalAdaptors = originGameobjet.GetComponentsInChildren<MonoBehaviourAdapter.Adaptor>(true);
-                var destAdaptors = destGameobjet.GetComponentsInChildren<MonoBehaviourAdapter.Adaptor>(true);
+                var originalAdaptors = originGameObject.GetComponentsInChildren<MonoBehaviourAdapter.Adaptor>(true);
+                var destAdaptors = destGameObject.GetComponentsInChildren<MonoBehaviourAdapter.Adaptor>(true);
                 // If the counts differ, only an error is logged, and the clone is returned with no
                 // adaptor rebuilt.
                 if (originalAdaptors.Length == destAdaptors.Length)
@@ -475,10 +475,10 @@ namespace ILRuntime.Runtime.Generated
                 var originAdaptor = original as MonoBehaviourAdapter.Adaptor;
                 var originGameObject = originAdaptor.gameObject;
                 var destAdaptor = result_of_this_method as MonoBehaviourAdapter.Adaptor;
-                var destGameobject = destAdaptor.gameObject;
+                var destGameObject = destAdaptor.gameObject;
 
                 var originalAdaptors = originGameObject.GetComponentsInChildren<MonoBehaviourAdapter.Adaptor>(true);
-                var destAdaptors = destGameobject.GetComponentsInChildren<MonoBehaviourAdapter.Adaptor>(true);
+                var destAdaptors = destGameObject.GetComponentsInChildren<MonoBehaviourAdapter.Adaptor>(true);
                 if (originalAdaptors.Length == destAdaptors.Length)
                 {
                     for (int i = 0; i < originalAdaptors.Length; i++)
@@ -618,12 +618,12 @@ namespace ILRuntime.Runtime.Generated
             System.Type type = (System.Type)typeof(System.Type).CheckCLRTypes(ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
             __intp.Free(ptr_of_this_method);
 
-            object a0_likeType_out = null;
+            object result_of_this_method = null;
             // A script type is matched against each adaptor's script instance. The ILType must be
             // equal, so an instance of a derived script type does not match.
             if(type is ILRuntime.Reflection.ILRuntimeType)
             {
-                ILRuntime.Reflection.ILRuntimeType ct = (ILRuntime.Reflection.ILRuntimeType)type;
+                ILRuntime.Reflection.ILRuntimeType scriptType = (ILRuntime.Reflection.ILRuntimeType)type;
 
                 // The engine search skips inactive objects, so a script behaviour on an inactive
                 // object is not found. When several match, the first the engine lists is returned.
@@ -631,29 +631,26 @@ namespace ILRuntime.Runtime.Generated
                 var adaptors = UnityEngine.Object.FindObjectsOfType<MonoBehaviourAdapter.Adaptor>();
                 foreach(var adaptor in adaptors)
                 {
-                    if(adaptor.ILInstance != null && adaptor.ILInstance.Type == ct.ILType)
+                    if(adaptor.ILInstance != null && adaptor.ILInstance.Type == scriptType.ILType)
                     {
-                        a0_likeType_out = adaptor.ILInstance;
+                        result_of_this_method = adaptor.ILInstance;
                         break;
                     }
                 }
             }
             else
             {
-                System.Type armType = (System.Type)type;
-                var arm0 = UnityEngine.Object.FindObjectOfType(armType) ;
-
-                a0_likeType_out = arm0 ;
+                result_of_this_method = UnityEngine.Object.FindObjectOfType(type);
             }
 
-            object obj_result_of_this_method = a0_likeType_out;
+            object obj_result_of_this_method = result_of_this_method;
             // An engine type that is itself an adaptor is returned to scripts as its script
             // instance.
             if(obj_result_of_this_method is ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
             {    
                 return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, ((ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result_of_this_method).ILInstance);
             }
-            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, a0_likeType_out);
+            return ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
 
         /// <summary>
