@@ -52,18 +52,18 @@ public class RefreshPlayerInScreenAdapter : CrossBindingAdaptor
 
         public ILTypeInstance ILInstance { get { return instance; } }
 
-        IMethod iComparable;
+        IMethod iCompare;
         /// <summary>
         /// The method is looked up by name and two parameters on the first call only. The boxed
         /// result is unboxed as int, so the script must return exactly int or the cast throws.
         /// </summary>
         public int Compare(KeyValuePair<ulong, Transform> x, KeyValuePair<ulong, Transform> y)
         {
-            if (iComparable == null)
+            if (iCompare == null)
             {
-                iComparable = instance.Type.GetMethod("Compare", 2, false);
+                iCompare = instance.Type.GetMethod("Compare", 2, false);
             }
-            return (int)appDomain.Invoke(iComparable, instance, x, y);
+            return (int)appDomain.Invoke(iCompare, instance, x, y);
         }
 
         /// <summary>

@@ -155,31 +155,31 @@ public class StreamAdaptor : CrossBindingAdaptor
         IMethod iPositionGet;
         IMethod iPositionSet;
 
-        IMethod iGetFlush;
+        IMethod iFlush;
         public override void Flush()
         {
-            if (iGetFlush == null)
+            if (iFlush == null)
             {
-                iGetFlush = instance.Type.GetMethod("Flush");
+                iFlush = instance.Type.GetMethod("Flush");
             }
 
-            if (iGetFlush != null)
+            if (iFlush != null)
             {
-                appDomain.Invoke(iGetFlush, instance, null);
+                appDomain.Invoke(iFlush, instance, null);
             }
         }
 
-        IMethod iGetRead;
+        IMethod iRead;
         public override int Read(byte[] buffer, int offset, int count)
         {
-            if (iGetRead == null)
+            if (iRead == null)
             {
-                iGetRead = instance.Type.GetMethod("Read");
+                iRead = instance.Type.GetMethod("Read");
             }
 
-            if (iGetRead != null)
+            if (iRead != null)
             {
-                return (int)appDomain.Invoke(iGetRead, instance, buffer, offset, count);
+                return (int)appDomain.Invoke(iRead, instance, buffer, offset, count);
             }
             else
             {
@@ -189,17 +189,17 @@ public class StreamAdaptor : CrossBindingAdaptor
             }
         }
 
-        IMethod iGetSeek;
+        IMethod iSeek;
         public override long Seek(long offset, SeekOrigin origin)
         {
-            if (iGetSeek == null)
+            if (iSeek == null)
             {
-                iGetSeek = instance.Type.GetMethod("Seek");
+                iSeek = instance.Type.GetMethod("Seek");
             }
 
-            if (iGetSeek != null)
+            if (iSeek != null)
             {
-                return (long)appDomain.Invoke(iGetSeek, instance, offset, origin);
+                return (long)appDomain.Invoke(iSeek, instance, offset, origin);
             }
             else
             {
@@ -208,33 +208,33 @@ public class StreamAdaptor : CrossBindingAdaptor
             }
         }
 
-        IMethod iGetSetLength;
+        IMethod iSetLength;
         public override void SetLength(long value)
         {
-            if (iGetSetLength == null)
+            if (iSetLength == null)
             {
-                iGetSetLength = instance.Type.GetMethod("SetLength");
+                iSetLength = instance.Type.GetMethod("SetLength");
             }
 
-            if (iGetSetLength != null)
+            if (iSetLength != null)
             {
-                appDomain.Invoke(iGetSetLength, instance, value);
+                appDomain.Invoke(iSetLength, instance, value);
             }
         }
 
-        IMethod iGetWrite;
+        IMethod iWrite;
         public override void Write(byte[] buffer, int offset, int count)
         {
-            if (iGetWrite == null)
+            if (iWrite == null)
             {
-                iGetWrite = instance.Type.GetMethod("Write");
+                iWrite = instance.Type.GetMethod("Write");
             }
 
-            if (iGetWrite != null)
+            if (iWrite != null)
             {
                 // Write has no return value, so when the script lacks it the bytes are dropped
                 // with no error.
-                appDomain.Invoke(iGetWrite, instance, buffer, offset, count);
+                appDomain.Invoke(iWrite, instance, buffer, offset, count);
             }
         }
 

@@ -51,8 +51,6 @@ public class UIWidgetContainerAdapter : CrossBindingAdaptor
 
         public ILTypeInstance ILInstance { get { return instance; } }
 
-        IMethod iExceptionCtor;
-
         /// <summary>
         /// A script override, or none, defers to the instance; otherwise the script type's full
         /// name is reported, not the adaptor's.

@@ -7,7 +7,7 @@ namespace ILRuntime.Runtime.Generated
     /// </summary>
     unsafe class EnumInt32ToInt_Binding
     {
-        static ILRuntime.Runtime.Enviorment.CLRCreateArrayInstanceDelegate bi = null;
+        static ILRuntime.Runtime.Enviorment.CLRCreateArrayInstanceDelegate arrayInstanceCreator = null;
 
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {

@@ -8,8 +8,8 @@ namespace ILRuntime.Runtime.Generated
     unsafe partial class LitJson_JsonData_Binding
     {
         
-        static ILRuntime.Runtime.Enviorment.CLRCreateDefaultInstanceDelegate mCreate;
-        static ILRuntime.Runtime.Enviorment.CLRCreateArrayInstanceDelegate arrayCreS;
+        static ILRuntime.Runtime.Enviorment.CLRCreateDefaultInstanceDelegate defaultInstanceCreator;
+        static ILRuntime.Runtime.Enviorment.CLRCreateArrayInstanceDelegate arrayInstanceCreator;
 
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
